@@ -1,0 +1,77 @@
+namespace org.w3._2000._09.xmldsig
+{
+    using System.Runtime.CompilerServices;
+
+    [global::System.Serializable]
+    [global::IKVM.Attributes.Implements(new string[] {
+        "java.io.Serializable"})]
+    [global::javax.xml.bind.annotation.XmlAccessorType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] {(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD"}})]
+    [global::javax.xml.bind.annotation.XmlType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "SignaturePropertiesType", "propOrder", new object[] {(byte)91, "signatureProperties"}})]
+    [global::javax.xml.bind.annotation.XmlRootElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "SignatureProperties"})]
+    public class SignatureProperties : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+    {
+        private const long serialVersionUID = 1L;
+        [global::IKVM.Attributes.Signature("Ljava/util/List<Lorg/w3/_2000/_09/xmldsig/SignatureProperty;>;")]
+        [global::javax.xml.bind.annotation.XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SignatureProperty", "required", true})]
+        protected internal global::java.util.List signatureProperties;
+        [global::javax.xml.bind.annotation.XmlAttribute(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Id"})]
+        [global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(new object[] {(byte)64, "Ljavax/xml/bind/annotation/adapters/XmlJavaTypeAdapter;", "value", new object[] {(byte)99, "Ljavax/xml/bind/annotation/adapters/CollapsedStringAdapter, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;"}})]
+        [global::javax.xml.bind.annotation.XmlID(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlID;"})]
+        [global::javax.xml.bind.annotation.XmlSchemaType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "ID"})]
+        protected internal string id;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.LineNumberTable(53)]
+        public SignatureProperties()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.Signature("()Ljava/util/List<Lorg/w3/_2000/_09/xmldsig/SignatureProperty;>;")]
+        [global::IKVM.Attributes.LineNumberTable(new byte[]{39, 104, 139})]
+        public virtual global::java.util.List getSignatureProperties()
+        {
+            if (signatureProperties == null)
+            {
+                signatureProperties = new global::java.util.ArrayList();
+            }
+            return signatureProperties;
+        }
+
+        public virtual string getId()
+        {
+            return id;
+        }
+
+        public virtual void setId(string value)
+        {
+            id = value;
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public static implicit operator global::java.io.Serializable(SignatureProperties s)
+        {
+            global::java.io.Serializable value;
+            value.__n419d09ce27d40ccf8a2fb2a7 = s;
+            return value;
+        }
+
+        [global::System.Security.SecurityCritical]
+        [global::IKVM.Attributes.HideFromJava]
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            global::ikvm.@internal.Serialization.writeObject(this, info);
+        }
+
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        {
+            GetObjectData(p0, p1);
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        protected SignatureProperties(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            global::ikvm.@internal.Serialization.readObject(this, info);
+        }
+    }
+}

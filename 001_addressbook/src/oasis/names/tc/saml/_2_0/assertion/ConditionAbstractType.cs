@@ -1,0 +1,18 @@
+#pragma warning disable 1591
+
+namespace oasis.names.tc.saml._2_0.assertion
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlType(name="ConditionAbstractType")]
+	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[]{typeof(global::oasis.names.tc.saml._2_0.assertion.ProxyRestriction), typeof(global::oasis.names.tc.saml._2_0.assertion.OneTimeUse), typeof(global::oasis.names.tc.saml._2_0.assertion.AudienceRestriction)})]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	public abstract class ConditionAbstractType : global::java.lang.Object, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ConditionAbstractType()
+		{
+		}
+	}
+}

@@ -1,0 +1,61 @@
+using System;using System.Runtime.Serialization;
+using ikvm.@internal;
+using System.Runtime.CompilerServices;
+using System.Security.Permissions;
+
+namespace be.belvilio.draratro.seals.core.v1
+{
+    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [javax.xml.bind.annotation.XmlTypeAttribute(Name="ErrorType", PropOrder=new []{"id","errorCode","errorValue"})]
+    [Serializable]
+    [global::IKVM.Attributes.Implements("java.io.Serializable")]
+    public class ErrorType : global::java.lang.Object, java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+    {
+        private const long serialVersionUID = 1L;
+        [global::javax.xml.bind.annotation.XmlElementAttribute(Name="Id", Required=true)]
+        [global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(typeof(global::javax.xml.bind.annotation.adapters.CollapsedStringAdapter))]
+        [global::javax.xml.bind.annotation.XmlID]
+        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(Name="ID")]
+        protected internal string id;
+
+        [global::javax.xml.bind.annotation.XmlElementAttribute(Name="ErrorCode", Required=true)]
+        protected internal string errorCode;
+
+        [global::javax.xml.bind.annotation.XmlElementAttribute(Name="ErrorValue", Required=true)]
+        protected internal string errorValue;
+		[global::IKVM.Attributes.LineNumberTable(51)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ErrorType()
+        {
+        }
+
+        public virtual string getId() => this.id;
+
+        public virtual void setId(string value) => this.id = value;
+
+        public virtual string getErrorCode() => this.errorCode;
+
+        public virtual void setErrorCode(string value) => this.errorCode = value;
+
+        public virtual string getErrorValue() => this.errorValue;
+
+        public virtual void setErrorValue(string value) => this.errorValue = value;
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(ErrorType e)
+		{
+			global::java.io.Serializable t;
+			t.__n419d09ce27d40ccf8a2fb2a7 = (global::java.lang.Object)e;
+			return t;
+		}
+
+		[global::System.Security.SecurityCritical]
+		[global::IKVM.Attributes.HideFromJava]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => ikvm.@internal.Serialization.writeObject(this, info);
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) => this.GetObjectData(p0, p1);
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected ErrorType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => ikvm.@internal.Serialization.readObject((object) this, info);
+	}
+}

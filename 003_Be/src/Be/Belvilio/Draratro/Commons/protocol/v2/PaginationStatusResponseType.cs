@@ -1,0 +1,56 @@
+namespace be.belvilio.draratro.commons.protocol.v2
+{
+    [System.Serializable]
+    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD" } })]
+    [javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "PaginationStatusResponseType" })]
+    [IKVM.Attributes.ImplementsAttribute(new string[] { "java.io.Serializable" })]
+    public class PaginationStatusResponseType : StatusResponseType, java.io.Serializable.__Interface
+    {
+        private const long serialVersionUID = 1L;
+        [javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Offset", "required", true })]
+        protected internal int offset;
+        
+        [javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "MaxElements", "required", true })]
+        protected internal int maxElements;
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTableAttribute(41)]
+        public PaginationStatusResponseType()
+        {
+        }
+        
+        public virtual int getOffset()
+        {
+            return this.offset;
+        }
+        
+        public virtual void setOffset(int value)
+        {
+            this.offset = value;
+        }
+        
+        public virtual int getMaxElements()
+        {
+            return this.maxElements;
+        }
+        
+        public virtual void setMaxElements(int value)
+        {
+            this.maxElements = value;
+        }
+        
+        [global::IKVM.Attributes.HideFromJava]
+        public static implicit operator global::java.io.Serializable(PaginationStatusResponseType v)
+        {
+            global::java.io.Serializable __dummyCast;
+            __dummyCast.__n419d09ce27d40ccf8a2fb2a7 = v;
+            return __dummyCast;
+        }
+        
+        [global::IKVM.Attributes.HideFromJava]
+        protected PaginationStatusResponseType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+}

@@ -1,0 +1,102 @@
+namespace be.belvilio.draratro.commons.enc.v2
+{
+
+    /// <summary>
+    /// <p>Java class for ETKSearchCriteriaType complex type.
+    /// 
+    /// <p>The following schema fragment specifies the expected content contained within this class.
+    /// 
+    /// <pre>
+    /// &lt;complexType name="ETKSearchCriteriaType">
+    ///   &lt;complexContent>
+    ///     &lt;restriction base="{http://www.w3.org/2001/XMLSchema}anyType">
+    ///       &lt;sequence>
+    ///         &lt;element name="Id" type="{urn:be:belvilio:draratro:commons:core:v2}Id" maxOccurs="unbounded"/>
+    ///       &lt;/sequence>
+    ///     &lt;/restriction>
+    ///   &lt;/complexContent>
+    /// &lt;/complexType>
+    /// </pre>
+    /// 
+    /// 
+    /// </summary>
+    [System.Serializable]
+    [global::javax.xml.bind.annotation.XmlAccessorType(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[]{(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD"}})]
+    [global::javax.xml.bind.annotation.XmlType(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "ETKSearchCriteriaType", "propOrder", new object[]{(byte)91, "ids"}})]
+    [global::javax.xml.bind.annotation.XmlRootElement(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "ETKSearchCriteria"})]
+    [global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]
+    public class ETKSearchCriteria : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+    {
+        private const long serialVersionUID = (1L);
+
+        [global::javax.xml.bind.annotation.XmlElement(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "Id", "namespace", "urn:be:belvilio:draratro:commons:core:v2", "required", true})]
+        [global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/draratro/commons/core/v2/Id;>;")]
+        protected internal global::java.util.List ids;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.LineNumberTable(50)]
+        public ETKSearchCriteria()
+        {
+        }
+
+        /// <summary>
+        /// <p>Gets the value of the ids property.
+        /// 
+        /// <p>
+        /// This accessor method returns a reference to the live list,
+        /// not a snapshot. Therefore any modification you make to the
+        /// returned list will be present inside the JAXB object.
+        /// This is why there is not a <CODE>set</CODE> method for the ids property.
+        /// 
+        /// <p>
+        /// For example, to add a new item, do as follows:
+        /// <pre>
+        ///    getIds().add(newItem);
+        /// </pre>
+        /// 
+        /// 
+        /// <p>
+        /// Objects of the following type(s) are allowed in the list
+        /// {@link Id }
+        /// 
+        /// 
+        /// </summary>
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.Signature("()Ljava/util/List<Lbe/belvilio/draratro/commons/core/v2/Id;>;")]
+        [global::IKVM.Attributes.LineNumberTable(new byte[]{31, 104, 139})]
+        public virtual global::java.util.List getIds()
+        {
+            if ((object)ids == null)
+            {
+                ids = new global::java.util.ArrayList();
+            }
+            return ids;
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public static implicit operator global::java.io.Serializable(ETKSearchCriteria v)
+        {
+            global::java.io.Serializable __dummy = default(global::java.io.Serializable);
+            __dummy.__n419d09ce27d40ccf8a2fb2a7 = v;
+            return __dummy;
+        }
+
+        [global::System.Security.SecurityCritical]
+        [global::IKVM.Attributes.HideFromJava]
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            ikvm.@internal.Serialization.writeObject(this, info);
+        }
+
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            GetObjectData(info, context);
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        protected ETKSearchCriteria(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            ikvm.@internal.Serialization.readObject(this, info);
+        }
+    }
+}

@@ -1,0 +1,95 @@
+namespace be.belvilio.draratro.ehbox.consultation.protocol.v3 {
+    [System.Serializable()]
+    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultationDocumentType", propOrder=new string[] {
+            "title", 
+            "encryptableTextContent", 
+            "encryptableBinaryContent", 
+            "downloadFileName", 
+            "mimeType"})]
+    public class ConsultationDocumentType : java.lang.Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable {
+        private const long serialVersionUID = 1L;
+
+        [javax.xml.bind.annotation.XmlElementAttribute(name="Title", required=true)]
+        protected internal string title;
+        
+        [javax.xml.bind.annotation.XmlElementAttribute(name="EncryptableTextContent")]
+        protected internal byte[] encryptableTextContent;
+        
+        [javax.xml.bind.annotation.XmlElementAttribute(name="EncryptableBinaryContent", type=typeof(string))]
+        [javax.xml.bind.annotation.XmlAttachmentRef()]
+        protected internal javax.activation.DataHandler encryptableBinaryContent;
+        
+        [javax.xml.bind.annotation.XmlElementAttribute(name="DownloadFileName", required=true)]
+        protected internal string downloadFileName;
+        
+        [javax.xml.bind.annotation.XmlElementAttribute(name="MimeType", required=true)]
+        protected internal string mimeType;
+        
+        [global::IKVM.Attributes.LineNumberTable(69)]
+        public ConsultationDocumentType() {
+        }
+        
+        public virtual string getTitle() {
+            return title;
+        }
+        
+        public virtual void setTitle(string value) {
+            title = value;
+        }
+        
+        public virtual byte[] getEncryptableTextContent() {
+            return encryptableTextContent;
+        }
+        
+        [global::IKVM.Attributes.LineNumberTable(new byte[] {
+                79, 108})]
+        public virtual void setEncryptableTextContent(byte[] value) {
+            encryptableTextContent = value;
+        }
+        
+        public virtual javax.activation.DataHandler getEncryptableBinaryContent() {
+            return encryptableBinaryContent;
+        }
+        
+        public virtual void setEncryptableBinaryContent(javax.activation.DataHandler value) {
+            encryptableBinaryContent = value;
+        }
+        
+        public virtual string getDownloadFileName() {
+            return downloadFileName;
+        }
+        
+        public virtual void setDownloadFileName(string value) {
+            downloadFileName = value;
+        }
+        
+        public virtual string getMimeType() {
+            return mimeType;
+        }
+        
+        public virtual void setMimeType(string value) {
+            mimeType = value;
+        }
+        
+        [global::IKVM.Attributes.HideFromJava()]
+        public static implicit operator java.io.Serializable(ConsultationDocumentType value) {
+            return ((java.io.Serializable)(value));
+        }
+        
+        [global::System.Security.SecurityCriticalAttribute()]
+        [global::IKVM.Attributes.HideFromJava()]
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+            global::ikvm.@internal.Serialization.writeObject(this, info);
+        }
+        
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+            this.GetObjectData(info, context);
+        }
+        
+        [global::IKVM.Attributes.HideFromJava()]
+        protected ConsultationDocumentType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+            global::ikvm.@internal.Serialization.readObject(this, info);
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using org.joda.time;
+using org.w3._2001.xmlschema;
+using ikvm.@internal;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
+using java.io;
+using java.lang;
+using System;
+using System.Runtime.CompilerServices;
+namespace be.belvilio.draratro.samcivics.type.v1
+{
+	[XmlAccessorType(XmlAccessType.FIELD)]
+	[Serializable]
+	[XmlType(Name = "BaseType", PropOrder = new string[] { "startDate", "endDate" })]
+	[XmlSeeAlso(new Type[] { typeof(ProfessionalAuthorizationType), typeof(AtmType), typeof(AmppType), typeof(QualificationListType), typeof(VerseType), typeof(AddedDocumentType), typeof(ExclusionType), typeof(ProfessionaleCodeType), typeof(ParagraphType) })]
+	public class BaseType : java.lang.Object, Serializable.__Interface, System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+		[XmlElement(Required = true, Type = typeof(java.lang.String))]
+		[XmlJavaTypeAdapter(typeof(Adapter2))]
+		[XmlSchemaType(Name = "date")]
+		protected internal org.joda.time.DateTime startDate;
+		[XmlElement(Type = typeof(java.lang.String))]
+		[XmlJavaTypeAdapter(typeof(Adapter2))]
+		[XmlSchemaType(Name = "date")]
+		protected internal org.joda.time.DateTime endDate;
+		[LineNumberTable(61)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public BaseType()
+		{
+		}
+		public virtual org.joda.time.DateTime getStartDate()
+		{
+			return startDate;
+		}
+
+		public virtual void setStartDate(org.joda.time.DateTime value)
+		{
+			startDate = value;
+		}
+
+		public virtual org.joda.time.DateTime getEndDate()
+		{
+			return endDate;
+		}
+
+		public virtual void setEndDate(org.joda.time.DateTime value)
+		{
+			endDate = value;
+		}
+		[HideFromJava]
+		public static implicit operator Serializable(BaseType i)
+		{
+			return (Serializable)(object)i;
+		}
+		[HideFromJava]
+		[System.Security.SecurityCritical]
+		protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext j)
+		{
+			ikvm.@internal.Serialization.writeObject((java.lang.Object)this, i);
+		}
+
+		void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1)
+		{
+			this.GetObjectData(p0, p1);
+		}
+		[HideFromJava]
+		protected BaseType(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext j)
+		{
+			ikvm.@internal.Serialization.readObject((java.lang.Object)this, i);
+		}
+	}
+}

@@ -1,0 +1,138 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using ikvm.@internal;
+using ikvm.runtime;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.draratro.etee.ra.aqdr._1_0.protocol
+{
+	[ImplementsAttribute(new string[] { "java.io.Serializable" })]
+	[Serializable]
+	[XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD" } })]
+	[XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "NaturalPerson", "propOrder", new object[] { (byte)91, "qualities", "aaPersonalAuth" } })]
+	public class NaturalPerson : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+	{
+		private const long serialVersionUID = 1L;
+		[Signature("Ljava/util/List<Lbe/belvilio/draratro/etee/ra/aqdr/_1_0/protocol/Quality;>;")]
+		[XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "Quality", "required", true })]
+		protected internal java.util.List qualities;
+		[XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "AAPersonalAuth", "required", true })]
+		protected internal byte[] aaPersonalAuth;
+		///<summary>
+		///Gets the value of the qualities property.
+		///</summary>
+		///<remarks>
+		///Gets the value of the qualities property.
+		///<p>
+		///This accessor method returns a reference to the live list,
+		///not a snapshot. Therefore any modification you make to the
+		///returned list will be present inside the JAXB object.
+		///This is why there is not a &lt;CODE&gt;set&lt;/CODE&gt; method for the qualities property.
+		///
+		///<p>
+		///For example, to add a new item, do as follows:
+		///<pre>
+		///    getQualities().add(newItem);
+		///</pre>
+		///
+		///
+		///<p>
+		///Objects of the following type(s) are allowed in the list
+		///{@link Quality }
+		///
+		///
+		///</remarks>
+		[Signature("()Ljava/util/List<Lbe/belvilio/draratro/etee/ra/aqdr/_1_0/protocol/Quality;>;")]
+		[LineNumberTable(new byte[] { 41, 104, 139 })]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual java.util.List getQualities()
+		{
+			if (qualities == null)
+			{
+				qualities = new java.util.ArrayList();
+			}
+			return qualities;
+		}
+
+		
+		///<summary>
+		///Gets the value of the aaPersonalAuth property.
+		///</summary>
+		///<returns>
+		///possible object is
+		///byte[]
+		///</returns>
+		///<remarks>
+		///Gets the value of the aaPersonalAuth property.
+		///
+		///@return
+		///possible object is
+		///byte[]
+		///
+		///</remarks>
+		public virtual byte[] getAAPersonalAuth()
+		{
+			return aaPersonalAuth;
+		}
+
+		
+		///<summary>
+		///Sets the value of the aaPersonalAuth property.
+		///</summary>
+		///<param name="value">
+		///allowed object is
+		///byte[]
+		///</param>
+		///<remarks>
+		///Sets the value of the aaPersonalAuth property.
+		///
+		///@param value
+		///allowed object is
+		///byte[]
+		///
+		///</remarks>
+		public virtual void setAAPersonalAuth(byte[] value)
+		{
+			aaPersonalAuth = value;
+		}
+
+		
+		[LineNumberTable(58)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public NaturalPerson()
+		{
+		}
+
+		[HideFromJava]
+		public static implicit operator java.io.Serializable(NaturalPerson value)
+		{
+			return java.io.Serializable.Cast(value);
+		}
+
+		
+		[SecurityCritical]
+		[HideFromJava]
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			ikvm.@internal.Serialization.writeObject(this, info);
+		}
+
+		
+		[HideFromJava]
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			GetObjectData(info, context);
+		}
+
+		
+		[HideFromJava]
+		protected NaturalPerson(SerializationInfo info, StreamingContext context) : this()
+		{
+			ikvm.@internal.Serialization.readObject(this, info);
+		}
+	}
+}

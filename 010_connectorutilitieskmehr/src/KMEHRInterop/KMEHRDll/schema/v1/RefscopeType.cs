@@ -1,0 +1,125 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using javax.xml.bind.annotation;
+using be.belvilio.draratro.standards.kmehr.cd.v1;
+
+namespace be.belvilio.draratro.standards.kmehr.schema.v1
+{
+	[Implements(new string[]
+	{
+		"java.io.Serializable"
+	})]
+	[XmlAccessorType(new object[]
+	{
+		(byte)64,
+		"Ljavax/xml/bind/annotation/XmlAccessorType;",
+		"value",
+		new object[]
+		{
+			(byte)101,
+			"Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;",
+			"FIELD"
+		}
+	})]
+	[XmlType(new object[]
+	{
+		(byte)64,
+		"Ljavax/xml/bind/annotation/XmlType;",
+		"name",
+		"refscopeType",
+		"propOrder",
+		new object[]
+		{
+			(byte)91,
+			"cd",
+			"refvalues"
+		}
+	})]
+	[Serializable]
+	public class RefscopeType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+	{
+		[LineNumberTable((ushort)62)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public RefscopeType()
+		{
+		}
+
+		public virtual CDREFSCOPE getCd()
+		{
+			return this.cd;
+		}
+
+		public virtual void setCd(CDREFSCOPE value)
+		{
+			this.cd = value;
+		}
+
+		[Signature("()Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/schema/v1/Refvalue;>;")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			69,
+			104,
+			139
+		})]
+		public virtual java.util.List getRefvalues()
+		{
+			if (this.refvalues == null)
+			{
+				this.refvalues = new java.util.ArrayList();
+			}
+			return this.refvalues;
+		}
+
+		[HideFromJava]
+		public static implicit operator java.io.Serializable(RefscopeType l)
+		{
+			java.io.Serializable s;
+			s.__n419d09ce27d40ccf8a2fb2a7 = l;
+			return s;
+		}
+
+		[HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo l, StreamingContext s)
+		{
+			ikvm.@internal.Serialization.writeObject(this, l);
+		}
+
+		[HideFromJava]
+		protected RefscopeType(SerializationInfo l, StreamingContext s)
+		{
+			ikvm.@internal.Serialization.readObject(this, l);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		{
+			this.GetObjectData(p0, p1);
+		}
+
+		private const long serialVersionUID = 1L;
+
+		[XmlElement(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/XmlElement;",
+			"required",
+			true
+		})]
+		protected internal CDREFSCOPE cd;
+
+		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/schema/v1/Refvalue;>;")]
+		[XmlElement(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/XmlElement;",
+			"name",
+			"refvalue"
+		})]
+		protected internal java.util.List refvalues;
+	}
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using javax.xml.bind.annotation;
+using be.belvilio.draratro.standards.kmehr.cd.v1;
+
+namespace be.belvilio.draratro.standards.kmehr.schema.v1
+{
+	[Implements(new string[]
+	{
+		"java.io.Serializable"
+	})]
+	[XmlAccessorType(new object[]
+	{
+		(byte)64,
+		"Ljavax/xml/bind/annotation/XmlAccessorType;",
+		"value",
+		new object[]
+		{
+			(byte)101,
+			"Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;",
+			"FIELD"
+		}
+	})]
+	[XmlType(new object[]
+	{
+		(byte)64,
+		"Ljavax/xml/bind/annotation/XmlType;",
+		"name",
+		"routeType",
+		"propOrder",
+		new object[]
+		{
+			(byte)91,
+			"cd"
+		}
+	})]
+	[Serializable]
+	public class RouteType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+	{
+		[LineNumberTable((ushort)46)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public RouteType()
+		{
+		}
+
+		public virtual CDDRUGROUTE getCd()
+		{
+			return this.cd;
+		}
+
+		public virtual void setCd(CDDRUGROUTE value)
+		{
+			this.cd = value;
+		}
+
+		[HideFromJava]
+		public static implicit operator java.io.Serializable(RouteType l)
+		{
+			java.io.Serializable s;
+			s.__n419d09ce27d40ccf8a2fb2a7 = l;
+			return s;
+		}
+
+		[HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo l, StreamingContext s)
+		{
+			ikvm.@internal.Serialization.writeObject(this, l);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		{
+			this.GetObjectData(p0, p1);
+		}
+
+		[HideFromJava]
+		protected RouteType(SerializationInfo l, StreamingContext s)
+		{
+			ikvm.@internal.Serialization.readObject(this, l);
+		}
+
+		private const long serialVersionUID = 1L;
+
+		[XmlElement(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/XmlElement;",
+			"required",
+			true
+		})]
+		protected internal CDDRUGROUTE cd;
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+
+namespace be.belvilio.draratro.standards.kmehr.schema.v1 {
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
+					(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] {
+					(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD"}})]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] {
+					(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", new object[] {
+					(byte)91, "cd"}})]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
+					"java.io.Serializable"})]
+	[global::System.SerializableAttribute()]
+	public class Nationality : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute((ushort)(44))]
+		public Nationality() : base() {
+		}
+		
+		public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCOUNTRY getCd() {
+			return this.cd;
+		}
+		
+		public virtual void setCd(global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCOUNTRY value) {
+			this.cd = value;
+		}
+		
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] {
+					(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true})]
+		protected internal global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCOUNTRY cd;
+		
+		[global::System.Security.SecurityCriticalAttribute()]
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo l, global::System.Runtime.Serialization.StreamingContext s) {
+			global::ikvm.@internal.Serialization.writeObject((object)(this), l);
+		}
+		
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+			GetObjectData(p0, p1);
+		}
+		
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		protected Nationality(global::System.Runtime.Serialization.SerializationInfo l, global::System.Runtime.Serialization.StreamingContext s) {
+			global::ikvm.@internal.Serialization.readObject((object)(this), l);
+		}
+		
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		public static implicit operator global::java.io.Serializable(Nationality l) {
+			global::java.io.Serializable s;
+			s.__n419d09ce27d40ccf8a2fb2a7 = l;
+			return s;
+		}
+		
+		private const long serialVersionUID = 1;
+	}
+}

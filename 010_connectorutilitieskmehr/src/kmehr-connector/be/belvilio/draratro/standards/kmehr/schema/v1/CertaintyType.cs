@@ -1,0 +1,60 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security;
+
+namespace be.belvilio.draratro.standards.kmehr.schema.v1
+{
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "certaintyType", "propOrder", new object[] { (byte)91, "cd" } })]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	[global::System.Serializable]
+	public class CertaintyType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(44)]
+		public CertaintyType()
+		{
+		}
+
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCERTAINTY cd;
+
+		public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCERTAINTY getCd()
+		{
+			return this.cd;
+		}
+
+		public virtual void setCd(global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCERTAINTY value)
+		{
+			this.cd = value;
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.standards.kmehr.schema.v1.CertaintyType l)
+		{
+			global::java.io.Serializable s;
+			s.__n419d09ce27d40ccf8a2fb2a7 = l;
+			return s;
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo l, global::System.Runtime.Serialization.StreamingContext s)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, l);
+		}
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		{
+			this.GetObjectData(p0, p1);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected CertaintyType(global::System.Runtime.Serialization.SerializationInfo l, global::System.Runtime.Serialization.StreamingContext s)
+		{
+			global::ikvm.@internal.Serialization.readObject(this , l);
+		}
+
+		private const long serialVersionUID = 1L;
+	}
+}

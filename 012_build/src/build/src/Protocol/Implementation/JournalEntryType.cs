@@ -1,0 +1,119 @@
+using System;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+#pragma warning disable 108, 219
+namespace be.belvilio.draratro.timestamping.protocol.v2
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[]
+	{
+		(byte)64,
+		"Ljavax/xml/bind/annotation/XmlAccessorType;",
+		"value",
+		new object[]
+		{
+			(byte)101,
+			"Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;",
+			"FIELD"
+		}
+	})]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[]
+	{
+		(byte)64,
+		"Ljavax/xml/bind/annotation/XmlType;",
+		"name",
+		"JournalEntryType",
+		"propOrder",
+		new object[]
+		{
+			(byte)91,
+			"hash",
+			"ref"
+		}
+	})]
+	[global::IKVM.Attributes.Implements(new string[]
+	{
+		"java.io.Serializable"
+	})]
+	public class JournalEntryType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+		
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/XmlElement;",
+			"name",
+			"Hash",
+			"required",
+			true
+		})]
+		protected internal string hash;
+		
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/XmlElement;",
+			"name",
+			"Ref"
+		})]
+		protected internal long @ref;
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(45)]
+		public JournalEntryType()
+		{
+		}
+		
+		
+		public virtual string getHash()
+		{
+			return this.hash;
+		}
+		
+		
+		public virtual void setHash(string value)
+		{
+			this.hash = value;
+		}
+		
+		
+		public virtual long getRef()
+		{
+			return this.@ref;
+		}
+		
+		
+		public virtual void setRef(long value)
+		{
+			this.@ref = value;
+		}
+		
+		
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.timestamping.protocol.v2.JournalEntryType journalEntryType)
+		{
+			global::java.io.Serializable result = global::java.io.Serializable.Cast(journalEntryType);
+			return result;
+		}
+		
+		[global::System.Security.SecurityCritical]
+		[global::IKVM.Attributes.HideFromJava]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			ikvm.@internal.Serialization.writeObject(this, info);
+		}
+		
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			this.GetObjectData(info, context);
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected JournalEntryType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			ikvm.@internal.Serialization.readObject(this, info);
+		}
+	}
+}

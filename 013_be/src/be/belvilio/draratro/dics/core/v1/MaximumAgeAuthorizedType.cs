@@ -1,0 +1,67 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace be.belvilio.draratro.dics.core.v1
+{
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(Name="MaximumAgeAuthorizedType", PropOrder=new string[] { "value" })]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	[global::System.Serializable]
+	public class MaximumAgeAuthorizedType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		[global::javax.xml.bind.annotation.XmlValueAttribute]
+		protected internal float value;
+
+		[global::javax.xml.bind.annotation.XmlAttributeAttribute(Name="unit", Required=true)]
+		protected internal global::be.belvilio.draratro.dics.core.v1.ValidityPeriodUnit unit;
+
+		[global::IKVM.Attributes.LineNumberTable(42)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public MaximumAgeAuthorizedType()
+		{
+		}
+
+		public virtual float getValue()
+		{
+			return value;
+		}
+
+		public virtual void setValue(float value)
+		{
+			this.value = value;
+		}
+
+		public virtual global::be.belvilio.draratro.dics.core.v1.ValidityPeriodUnit getUnit()
+		{
+			return unit;
+		}
+
+		public virtual void setUnit(global::be.belvilio.draratro.dics.core.v1.ValidityPeriodUnit value)
+		{
+			this.unit = value;
+		}
+
+		[global::System.Security.SecurityCritical]
+		[global::IKVM.Attributes.HideFromJava]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, info);
+		}
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			GetObjectData(info, context);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected MaximumAgeAuthorizedType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, info);
+		}
+	}
+}

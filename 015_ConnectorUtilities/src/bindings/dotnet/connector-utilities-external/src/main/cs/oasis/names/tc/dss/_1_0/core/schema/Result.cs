@@ -1,0 +1,99 @@
+namespace oasis.names.tc.dss._1_0.core.schema
+{
+	
+	
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] {
+		(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874" +
+			"667aa4db;", "FIELD"}})]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", new object[] {
+		(byte)91, "resultMajor", "resultMinor", "resultMessage"}})]
+	[global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "Result"})]
+	[global::IKVM.Attributes.Implements(new string[] {
+		"java.io.Serializable"})]
+	public class Result : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+		
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] {
+			(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "ResultMajor", "required", true})]
+		[global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] {
+			(byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI"})]
+		protected internal string resultMajor;
+		
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] {
+			(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "ResultMinor"})]
+		[global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] {
+			(byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI"})]
+		protected internal string resultMinor;
+		
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] {
+			(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "ResultMessage"})]
+		protected internal global::oasis.names.tc.dss._1_0.core.schema.InternationalStringType resultMessage;
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(50)]
+		public Result()
+		{
+		}
+		
+		public virtual string getResultMajor()
+		{
+			return resultMajor;
+		}
+		
+		public virtual void setResultMajor(string value)
+		{
+			resultMajor = value;
+		}
+		
+		public virtual string getResultMinor()
+		{
+			return resultMinor;
+		}
+		
+		public virtual void setResultMinor(string value)
+		{
+			resultMinor = value;
+		}
+		
+		public virtual global::oasis.names.tc.dss._1_0.core.schema.InternationalStringType getResultMessage()
+		{
+			return resultMessage;
+		}
+		
+		public virtual void setResultMessage(global::oasis.names.tc.dss._1_0.core.schema.InternationalStringType value)
+		{
+			resultMessage = value;
+		}
+		
+		[global::IKVM.Attributes.HideFromJava()]
+		public static implicit operator global::java.io.Serializable(Result f)
+		{
+            global::java.io.Serializable result=default(global::java.io.Serializable);
+            result.__n419d09ce27d40ccf8a2fb2a7=f;
+            return result;
+		}
+		
+		[global::System.Security.SecurityCritical()]
+		[global::IKVM.Attributes.HideFromJava()]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, info);
+		}
+		
+		[global::IKVM.Attributes.HideFromJava()]
+		protected Result(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, info);
+		}
+		
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			this.GetObjectData(info, context);
+		}
+	}
+}

@@ -1,0 +1,79 @@
+namespace oasis.names.tc.dss._1_0.core.schema
+{
+	/// <summary>
+	/// <para>Java class oasis.names.tc.dss._1_0.core.schema.ReturnTransformedDocument</para>
+	/// </summary>
+	/// <since>1.0</since>
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] {
+			(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD"
+		}
+	})]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", ""
+	})]
+	[global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "ReturnTransformedDocument"
+	})]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "java.io.Serializable" })]
+	public class ReturnTransformedDocument : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		[global::IKVM.Attributes.LineNumberTableAttribute(42)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ReturnTransformedDocument() {
+		}
+		
+		private const global::System.Int64 serialVersionUID = 1L;
+		
+		//
+		// Constructs a ReturnTransformedDocument from a .NET Framework serialization blob.
+		//
+		/// <exclude/>
+		[global::IKVM.Attributes.HideFromJava]
+		protected ReturnTransformedDocument(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			ikvm.@internal.Serialization.readObject(this, info);
+		}
+		
+		/// <summary>
+		/// <para>Java declaration: protected whichReference</para>
+		/// </summary>
+        /// <since>1.0</since>
+		[global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "WhichReference", 
+		"required", true
+	})]
+		protected internal global::java.math.BigInteger whichReference;
+		
+		/// <summary>
+		/// <para>Java declaration: public BigInteger getWhichReference()</para>
+		/// </summary>
+        /// <since>1.0</since>
+		public virtual global::java.math.BigInteger getWhichReference() {
+			return this.whichReference;
+		}
+		
+		/// <summary>
+		/// <para>Java declaration: public void setWhichReference(BigInteger)</para>
+		/// </summary>
+        /// <since>1.0</since>
+		public virtual void setWhichReference(global::java.math.BigInteger value) {
+			this.whichReference = value;
+		}
+		
+		/// <exclude/>
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			ikvm.@internal.Serialization.writeObject(this, info);
+		}
+		
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			GetObjectData(info, context);
+		}
+		
+		/// <exclude/>
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(global::oasis.names.tc.dss._1_0.core.schema.ReturnTransformedDocument _dummy) { java.io.Serializable __dummy; __dummy.__n419d09ce27d40ccf8a2fb2a7 = _dummy; return __dummy; }
+	}
+}

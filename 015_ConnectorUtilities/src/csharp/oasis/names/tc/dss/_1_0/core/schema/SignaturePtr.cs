@@ -1,0 +1,109 @@
+namespace oasis.names.tc.dss._1_0.core.schema
+{
+	/// <summary>
+	/// <para>Java class oasis.names.tc.dss._1_0.core.schema.SignaturePtr</para>
+	/// </summary>
+	/// <since>1.0</since>
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] {
+			(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD"
+		}
+	})]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", ""
+	})]
+	[global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "SignaturePtr"
+	})]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "java.io.Serializable" })]
+	public class SignaturePtr : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		[global::IKVM.Attributes.LineNumberTableAttribute(44)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SignaturePtr() {
+		}
+		
+		private const global::System.Int64 serialVersionUID = 1L;
+		
+		//
+		// Constructs a SignaturePtr from a .NET Framework serialization blob.
+		//
+		/// <exclude/>
+		[global::IKVM.Attributes.HideFromJava]
+		protected SignaturePtr(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			ikvm.@internal.Serialization.readObject(this, info);
+		}
+		
+		/// <summary>
+		/// <para>Java declaration: protected java.lang.Object whichDocument</para>
+		/// </summary>
+        /// <since>1.0</since>
+		[global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "WhichDocument"
+	})]
+		[global::javax.xml.bind.annotation.XmlIDREFAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlIDREF;"
+	})]
+		[global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "IDREF"
+	})]
+		protected internal object whichDocument;
+		
+		/// <summary>
+		/// <para>Java declaration: protected java.lang.String xPath</para>
+		/// </summary>
+        /// <since>1.0</since>
+		[global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "XPath"
+	})]
+		protected internal string xPath;
+		
+		/// <summary>
+		/// <para>Java declaration: public java.lang.Object getWhichDocument()</para>
+		/// </summary>
+        /// <since>1.0</since>
+		public virtual object getWhichDocument() {
+			return this.whichDocument;
+		}
+		
+		/// <summary>
+		/// <para>Java declaration: public void setWhichDocument(java.lang.Object)</para>
+		/// </summary>
+        /// <since>1.0</since>
+		public virtual void setWhichDocument(object value) {
+			this.whichDocument = value;
+		}
+		
+		/// <summary>
+		/// <para>Java declaration: public java.lang.String getXPath()</para>
+		/// </summary>
+        /// <since>1.0</since>
+		public virtual string getXPath() {
+			return this.xPath;
+		}
+		
+		/// <summary>
+		/// <para>Java declaration: public void setXPath(java.lang.String)</para>
+		/// </summary>
+        /// <since>1.0</since>
+		public virtual void setXPath(string value) {
+			this.xPath = value;
+		}
+		
+		/// <exclude/>
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			ikvm.@internal.Serialization.writeObject(this, info);
+		}
+		
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			GetObjectData(info, context);
+		}
+		
+		/// <exclude/>
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(global::oasis.names.tc.dss._1_0.core.schema.SignaturePtr _dummy) { java.io.Serializable __dummy; __dummy.__n419d09ce27d40ccf8a2fb2a7 = _dummy; return __dummy; }
+	}
+}

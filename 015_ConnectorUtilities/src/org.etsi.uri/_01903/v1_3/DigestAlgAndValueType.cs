@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.Serialization;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using javax.xml.bind;
+using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
+using ikvm.@internal;
+using j = java;
+
+namespace org.etsi.uri._01903.v1_3 {
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD" } })]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "DigestAlgAndValueType", "propOrder", new object[] { (byte)91,
+    "digestMethod",
+    "digestValue" } })]
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "java.io.Serializable" })]
+    [global::System.Serializable()]
+    public class DigestAlgAndValueType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
+        
+        private const long serialVersionUID = 1L;
+
+        [global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "DigestMethod", "namespace", "http://www.w3.org/2000/09/xmldsig#", "required", true })]
+        protected internal global::org.w3._2000._09.xmldsig.DigestMethod digestMethod;
+        
+        [global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "DigestValue", "namespace", "http://www.w3.org/2000/09/xmldsig#", "required", true })]
+        protected internal byte[] digestValue;
+
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(46)]
+        public DigestAlgAndValueType() {
+        }
+
+        public virtual global::org.w3._2000._09.xmldsig.DigestMethod getDigestMethod() {
+            return digestMethod;
+        }
+
+        public virtual void setDigestMethod(global::org.w3._2000._09.xmldsig.DigestMethod value) {
+            digestMethod = value;
+        }
+
+        public virtual byte[] getDigestValue() {
+            return digestValue;
+        }
+
+        public virtual void setDigestValue(byte[] value) {
+            digestValue = value;
+        }
+
+        [global::IKVM.Attributes.HideFromJavaAttribute()]
+        public static implicit operator java.io.Serializable(DigestAlgAndValueType f) {
+            return global::java.io.Serializable.Cast(f);
+        }
+
+        [global::System.Security.SecurityCritical()]
+        [global::IKVM.Attributes.HideFromJavaAttribute()]
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+            ikvm.@internal.Serialization.writeObject(this, info);
+        }
+
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+            GetObjectData(p0, p1);
+        }
+
+        [global::IKVM.Attributes.HideFromJavaAttribute()]
+        protected DigestAlgAndValueType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+            ikvm.@internal.Serialization.readObject(this, info);
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Runtime.Serialization;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using javax.xml.bind;
+using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
+using ikvm.@internal;
+using j = java;
+
+namespace org.etsi.uri._01903.v1_3 {
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD" } })]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "EncapsulatedPKIDataType", "propOrder", new object[] { (byte)91,
+    "value" } })]
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "java.io.Serializable" })]
+    [global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "EncapsulatedPKIData" })]
+    [global::System.Serializable()]
+    public class EncapsulatedPKIData : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
+        
+        private const long serialVersionUID = 1L;
+
+        [global::javax.xml.bind.annotation.XmlValueAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlValue;" })]
+        protected internal byte[] value;
+        
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Id" })]
+        [global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapterAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/adapters/XmlJavaTypeAdapter;", "value", new object[] { (byte)99, "Ljavax/xml/bind/annotation/adapters/CollapsedStringAdapter, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;" } })]
+        [global::javax.xml.bind.annotation.XmlIDAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlID;" })]
+        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "ID" })]
+        protected internal string id;
+        
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Encoding" })]
+        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI" })]
+        protected internal string encoding;
+
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(49)]
+        public EncapsulatedPKIData() {
+        }
+
+        public virtual byte[] getValue() {
+            return value;
+        }
+
+        public virtual void setValue(byte[] value) {
+            this.value = value;
+        }
+
+        public virtual string getId() {
+            return id;
+        }
+
+        public virtual void setId(string value) {
+            id = value;
+        }
+
+        public virtual string getEncoding() {
+            return encoding;
+        }
+
+        public virtual void setEncoding(string value) {
+            encoding = value;
+        }
+
+        [global::IKVM.Attributes.HideFromJavaAttribute()]
+        public static implicit operator java.io.Serializable(EncapsulatedPKIData f) {
+            return global::java.io.Serializable.Cast(f);
+        }
+
+        [global::System.Security.SecurityCritical()]
+        [global::IKVM.Attributes.HideFromJavaAttribute()]
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+            ikvm.@internal.Serialization.writeObject(this, info);
+        }
+
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+            GetObjectData(p0, p1);
+        }
+
+        [global::IKVM.Attributes.HideFromJavaAttribute()]
+        protected EncapsulatedPKIData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+            ikvm.@internal.Serialization.readObject(this, info);
+        }
+    }
+}
