@@ -46,3 +46,20 @@ namespace be.belvilio.draratro.errors.service.v1
       }
    }
 }
+
+namespace be.belvilio.draratro.errors.service.v1
+{
+
+   [Serializable]
+   [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+   [javax.xml.bind.annotation.XmlType(name = "ServiceErrorType")]
+   public class ServiceErrorType : java.io.Serializable.__Interface
+   {
+      private const long serialVersionUID = 1L;
+   }
+
+   [javax.xml.bind.annotation.XmlRegistry]
+   public class ObjectFactory
+   {
+   }
+}
