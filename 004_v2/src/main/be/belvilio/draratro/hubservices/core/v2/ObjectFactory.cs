@@ -7,6 +7,7 @@ using javax.xml.bind.annotation;
 using javax.xml.@namespace;
 using Array = System.Array;
 using String = System.String;
+using PatientIdType = be.belvilio.draratro.hubservices.core.v1.PatientIdType;
 
 namespace be.belvilio.draratro.hubservices.core.v2
 {

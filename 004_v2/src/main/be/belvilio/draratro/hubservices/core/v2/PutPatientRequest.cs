@@ -1,0 +1,9 @@
+using System;
+
+namespace be.belvilio.draratro.hubservices.core.v2
+{
+    [Serializable]
+    public class PutPatientRequest : java.lang.Object, java.io.Serializable.__Interface
+    {
+    }
+}

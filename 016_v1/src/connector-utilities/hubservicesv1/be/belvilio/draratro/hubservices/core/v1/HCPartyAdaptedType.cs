@@ -1,0 +1,9 @@
+using System;
+
+namespace be.belvilio.draratro.hubservices.core.v1
+{
+	[Serializable]
+	public class HCPartyAdaptedType : java.lang.Object, java.io.Serializable.__Interface
+	{
+	}
+}
