@@ -96,6 +96,25 @@ namespace ikvm.@internal
 	}
 }
 
+namespace IKVM.Internal
+{
+	/// <summary>The same bean-state copy, under the namespace some decompiled files name.</summary>
+	public static class Serialization
+	{
+		public static void writeObject(object o, SerializationInfo info) => ikvm.@internal.Serialization.writeObject(o, info);
+		public static void readObject(object o, SerializationInfo info) => ikvm.@internal.Serialization.readObject(o, info);
+	}
+}
+
+namespace ikvm.runtime
+{
+	public static class Util
+	{
+		/// <summary>The Java class of a .NET type.</summary>
+		public static global::java.lang.Class getClassFromTypeHandle(RuntimeTypeHandle handle) => global::java.lang.Class.of(Type.GetTypeFromHandle(handle));
+	}
+}
+
 namespace IKVM.Attributes
 {
 	/// <summary>Marks an assembly compiled from Java as IKVM's module.</summary>

@@ -29,7 +29,7 @@ namespace java.lang
 		public static Class of(Type type) => classes.GetOrAdd(type, t => new Class(t));
 		public string getName() => Type.FullName;
 		public override string ToString() => "class " + getName();
-		public static explicit operator Class(Type type) => of(type);
+		public static implicit operator Class(Type type) => of(type);
 
 		/// <summary>A resource beside the class's assembly, named relative to the class's package unless it starts with '/'; null where there is none.</summary>
 		public java.net.URL getResource(string name)
@@ -109,6 +109,17 @@ namespace java.lang
 		public override string toString() => value.ToString();
 	}
 
+	[Serializable]
+	public sealed class Float : Object
+	{
+		private readonly float value;
+		public Float(float value) { this.value = value; }
+		public static Float valueOf(float f) => new Float(f);
+		public float floatValue() => value;
+		public override bool Equals(object o) => o is Float f && f.value.Equals(value);
+		public override int GetHashCode() => value.GetHashCode();
+	}
+
 	public class Throwable : System.Exception
 	{
 		public Throwable() { }
@@ -137,6 +148,7 @@ namespace java.lang
 		public RuntimeException(string message) : base(message) { }
 		public RuntimeException(string message, System.Exception cause) : base(message, cause) { }
 		public RuntimeException(System.Exception cause) : base(cause) { }
+		protected RuntimeException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 
 	public class IllegalArgumentException : RuntimeException
@@ -150,6 +162,15 @@ namespace java.lang
 	{
 		public IllegalStateException() { }
 		public IllegalStateException(string message) : base(message) { }
+		public IllegalStateException(string message, System.Exception cause) : base(message, cause) { }
+	}
+
+	/// <summary>A mutable string, handed on to System.Text.StringBuilder.</summary>
+	public sealed class StringBuilder : Object
+	{
+		private readonly System.Text.StringBuilder value = new();
+		public StringBuilder append(string str) { value.Append(str ?? "null"); return this; }
+		public override string toString() => value.ToString();
 	}
 
 	public class NullPointerException : RuntimeException

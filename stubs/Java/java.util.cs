@@ -11,6 +11,9 @@ namespace java.io
 	{
 		public object __n419d09ce27d40ccf8a2fb2a7;
 
+		/// <summary>The same held object under the other name the generated files give it.</summary>
+		public object ___0024real { get => __n419d09ce27d40ccf8a2fb2a7; set => __n419d09ce27d40ccf8a2fb2a7 = value; }
+
 		public interface __Interface { }
 
 		public static Serializable Cast(object o)
@@ -21,6 +24,12 @@ namespace java.io
 		}
 
 		public object ToObject() => __n419d09ce27d40ccf8a2fb2a7;
+
+		// Other spellings of the ghost's one field that the decompiled parts use.
+		public Serializable(object o) { __n419d09ce27d40ccf8a2fb2a7 = o; }
+		public object __Instance { get => __n419d09ce27d40ccf8a2fb2a7; set => __n419d09ce27d40ccf8a2fb2a7 = value; }
+		public object __ref { get => __n419d09ce27d40ccf8a2fb2a7; set => __n419d09ce27d40ccf8a2fb2a7 = value; }
+		public object ExplicitSerializable { get => __n419d09ce27d40ccf8a2fb2a7; set => __n419d09ce27d40ccf8a2fb2a7 = value; }
 	}
 }
 

@@ -107,6 +107,7 @@ namespace javax.xml.bind.annotation
 	public sealed class XmlElementAttribute : JaxbAnnotationAttribute
 	{
 		public XmlElementAttribute() { }
+		public XmlElementAttribute(string name, string @namespace = null, bool required = false) { this.name = name; this.@namespace = @namespace; this.required = required; }
 		public XmlElementAttribute(object[] definition) : base(definition) { }
 		public Type type { get; set; }
 		public Type Type { get => type; set => type = value; }
@@ -140,6 +141,7 @@ namespace javax.xml.bind.annotation
 	public sealed class XmlAttributeAttribute : JaxbAnnotationAttribute
 	{
 		public XmlAttributeAttribute() { }
+		public XmlAttributeAttribute(string name, string @namespace = null, bool required = false) { this.name = name; this.@namespace = @namespace; this.required = required; }
 		public XmlAttributeAttribute(object[] definition) : base(definition) { }
 	}
 
@@ -147,6 +149,7 @@ namespace javax.xml.bind.annotation
 	public sealed class XmlTypeAttribute : JaxbAnnotationAttribute
 	{
 		public XmlTypeAttribute() { }
+		public XmlTypeAttribute(string name, string[] propOrder_Renamed = null) { this.name = name; propOrder = propOrder_Renamed; }
 		public XmlTypeAttribute(object[] definition) : base(definition) { }
 		public string[] propOrder { get; set; }
 		public string[] PropOrder { get => propOrder; set => propOrder = value; }
@@ -158,6 +161,7 @@ namespace javax.xml.bind.annotation
 	public sealed class XmlRootElementAttribute : JaxbAnnotationAttribute
 	{
 		public XmlRootElementAttribute() { }
+		public XmlRootElementAttribute(string name) { this.name = name; }
 		public XmlRootElementAttribute(object[] definition) : base(definition) { }
 	}
 
@@ -165,6 +169,7 @@ namespace javax.xml.bind.annotation
 	public sealed class XmlSchemaTypeAttribute : JaxbAnnotationAttribute
 	{
 		public XmlSchemaTypeAttribute() { }
+		public XmlSchemaTypeAttribute(string name) { this.name = name; }
 		public XmlSchemaTypeAttribute(object[] definition) : base(definition) { }
 	}
 

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace be.belvilio.draratro.commons._1_0.protocol
+{
+	[Serializable]
+	public class RequestType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+	{
+		public RequestType()
+		{
+		}
+
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			ikvm.@internal.Serialization.writeObject(this, info);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			GetObjectData(info, context);
+		}
+
+		protected RequestType(SerializationInfo info, StreamingContext context)
+		{
+			ikvm.@internal.Serialization.readObject(this, info);
+		}
+	}
+}
