@@ -1,0 +1,11 @@
+namespace be.belvilio.draratro.dics.protocol.v1 {
+
+    [global::System.Serializable]
+    [global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+    public class FindParagraphTextResponse : global::java.lang.Object, global::java.io.Serializable.__Interface
+    {
+        public FindParagraphTextResponse()
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace be.belvilio.draratro.dics.core.v1
+{
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::System.Serializable]
+	public class VerseType : global::be.belvilio.draratro.dics.core.v1.BaseType, global::java.io.Serializable.__Interface
+	{
+		public VerseType()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected VerseType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}
