@@ -6,6 +6,7 @@ using ikvm.extensions;
 using javax.xml.bind;
 using javax.xml.bind.annotation;
 using javax.xml.@namespace;
+using DestinationContextType = be.belvilio.draratro.ehbox.publication.protocol.v3.DestinationContextType;
 
 
 namespace be.belvilio.draratro.ehbox.consultation.protocol.v3

@@ -1,0 +1,13 @@
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.draratro.ehbox.core.v3
+{
+    [XmlRegistryAttribute]
+    public class ObjectFactory {
+
+
+        public ObjectFactory() {
+        }
+
+    }
+}
