@@ -25,7 +25,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		"java.io.Serializable"
 	})]
 	[Serializable]
-	public class AttachmentReference : Object, global::java.io.Serializable.__Interface, ISerializable
+	public class AttachmentReference : object, global::java.io.Serializable.__Interface, ISerializable
 	{
 		[XmlElement(Name = "DigestMethod", Namespace = "http://www.w3.org/2000/09/xmldsig#")]
 		protected internal DigestMethod digestMethod;

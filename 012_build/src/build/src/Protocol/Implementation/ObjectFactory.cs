@@ -25,9 +25,9 @@ namespace be.belvilio.draratro.timestamping.protocol.v2
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(44)]
-		public virtual global::be.velvavex.webservices.tsa.TSConsultTSBagResponse createTSConsultTSBagResponse()
+		public virtual global::be.belvilio.draratro.timestamping.protocol.v2.TSConsultTSBagResponse createTSConsultTSBagResponse()
 		{
-			return new global::be.velvavex.webservices.tsa.TSConsultTSBagResponse();
+			return new global::be.belvilio.draratro.timestamping.protocol.v2.TSConsultTSBagResponse();
 		}
 		
 		
@@ -49,33 +49,33 @@ namespace be.belvilio.draratro.timestamping.protocol.v2
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(68)]
-		public virtual global::be.velvavex.webservices.tsa.TSConsultTSBagRequest createTSConsultTSBagRequest()
+		public virtual global::be.belvilio.draratro.timestamping.protocol.v2.TSConsultTSBagRequest createTSConsultTSBagRequest()
 		{
-			return new global::be.velvavex.webservices.tsa.TSConsultTSBagRequest();
+			return new global::be.belvilio.draratro.timestamping.protocol.v2.TSConsultTSBagRequest();
 		}
 		
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(76)]
-		public virtual global::be.velvavex.webservices.tsa.TimeStampIdentification createTimeStampIdentification()
+		public virtual global::be.belvilio.draratro.timestamping.protocol.v2.TimeStampIdentification createTimeStampIdentification()
 		{
-			return new global::be.velvavex.webservices.tsa.TimeStampIdentification();
+			return new global::be.belvilio.draratro.timestamping.protocol.v2.TimeStampIdentification();
 		}
 		
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(84)]
-		public virtual global::be.velvavex.webservices.tsa.TSConsultResponse createTSConsultResponse()
+		public virtual global::be.belvilio.draratro.timestamping.protocol.v2.TSConsultResponse createTSConsultResponse()
 		{
-			return new global::be.velvavex.webservices.tsa.TSConsultResponse();
+			return new global::be.belvilio.draratro.timestamping.protocol.v2.TSConsultResponse();
 		}
 		
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(92)]
-		public virtual global::be.velvavex.webservices.tsa.TSConsultRequest createTSConsultRequest()
+		public virtual global::be.belvilio.draratro.timestamping.protocol.v2.TSConsultRequest createTSConsultRequest()
 		{
-			return new global::be.velvavex.webservices.tsa.TSConsultRequest();
+			return new global::be.belvilio.draratro.timestamping.protocol.v2.TSConsultRequest();
 		}
 		
 		

@@ -38,7 +38,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected)]
 		protected internal global::oasis.names.tc.saml._2_0.assertion.Advice advice;
 
-		[global::javax.xml.bind.annotation.XmlElements(new global::javax.xml.bind.annotation.XmlElement[]{new global::javax.xml.bind.annotation.XmlElement(Name="Statement"), new global::javax.xml.bind.annotation.XmlElement(Name="AuthnStatement", Type=typeof(global::oasis.names.tc.saml._2_0.assertion.AuthnStatement)), new global::javax.xml.bind.annotation.XmlElement(Name="AuthzDecisionStatement", Type=typeof(global::oasis.names.tc.saml._2_0.assertion.AuthzDecisionStatement)), new global::javax.xml.bind.annotation.XmlElement(Name="AttributeStatement", Type=typeof(global::oasis.names.tc.saml._2_0.assertion.AttributeStatementType))})]
+		[global::javax.xml.bind.annotation.XmlElement(Name="Statement"), global::javax.xml.bind.annotation.XmlElement(Name="AuthnStatement", Type=typeof(global::oasis.names.tc.saml._2_0.assertion.AuthnStatement)), global::javax.xml.bind.annotation.XmlElement(Name="AuthzDecisionStatement", Type=typeof(global::oasis.names.tc.saml._2_0.assertion.AuthzDecisionStatement)), global::javax.xml.bind.annotation.XmlElement(Name="AttributeStatement", Type=typeof(global::oasis.names.tc.saml._2_0.assertion.AttributeStatementType))]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected)]
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Loasis/names/tc/saml/_2_0/assertion/StatementAbstractType;>;")]
 		protected internal global::java.util.List statementsAndAuthnStatementsAndAuthzDecisionStatements;

@@ -16,6 +16,11 @@ namespace oasis.names.tc.saml._1_0.assertion
 		{
 		}
 
+		[global::IKVM.Attributes.HideFromJava]
+		protected SubjectStatementAbstractType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+
 		public virtual Subject getSubject()
 		{
 			return this.subject;

@@ -1,0 +1,7 @@
+namespace be.belvilio.draratro.aa.complextype.v1
+{
+	[global::System.Serializable]
+	public class Codification : global::java.lang.Object, global::java.io.Serializable.__Interface
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace org.w3._2001._04.xmlenc
+{
+	[global::System.Serializable]
+	public class CipherData : global::java.lang.Object, global::java.io.Serializable.__Interface
+	{
+	}
+}
