@@ -55,7 +55,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[LineNumberTable(32), MethodImpl(MethodImplOptions.NoInlining)]
 		public static CDBVTCONSERVATIONDELAYvalues valueOf(string name)
 		{
-			return (CDBVTCONSERVATIONDELAYvalues)global::java.lang.Enum.valueOf(ClassLiteral<CDBVTCONSERVATIONDELAYvalues>.Value, name);
+			return (CDBVTCONSERVATIONDELAYvalues)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<CDBVTCONSERVATIONDELAYvalues>.Value, name);
 		}
 		
 		public string value()

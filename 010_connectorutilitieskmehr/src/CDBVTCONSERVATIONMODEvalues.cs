@@ -67,7 +67,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[LineNumberTable(35), MethodImpl(MethodImplOptions.NoInlining)]
 		public static CDBVTCONSERVATIONMODEvalues valueOf(string name)
 		{
-			return (CDBVTCONSERVATIONMODEvalues)global::java.lang.Enum.valueOf(ClassLiteral<CDBVTCONSERVATIONMODEvalues>.Value, name);
+			return (CDBVTCONSERVATIONMODEvalues)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<CDBVTCONSERVATIONMODEvalues>.Value, name);
 		}
 		
 		public string value()

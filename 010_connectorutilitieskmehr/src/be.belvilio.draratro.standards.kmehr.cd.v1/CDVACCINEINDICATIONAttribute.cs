@@ -67,7 +67,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
             string result;
             if (flag)
             {
-                result = "CD-VACCINE";
+                result = "CD-VACCINEINDICATION";
             }
             else
             {

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using IKVM.Attributes;
 using javax.xml.bind.annotation;
-using java = global::java;
+//using java = global::java;
 
 namespace be.belvilio.draratro.standards.kmehr.cd.v1
 {

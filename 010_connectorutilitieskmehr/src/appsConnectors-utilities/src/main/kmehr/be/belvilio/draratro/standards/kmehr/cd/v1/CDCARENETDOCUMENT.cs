@@ -6,7 +6,7 @@ using IKVM.Attributes;
 using System.Security;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
-using java = global::java;
+//using java = global::java;
 
 namespace be.belvilio.draratro.standards.kmehr.cd.v1
 {

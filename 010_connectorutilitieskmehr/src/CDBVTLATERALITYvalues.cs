@@ -1,0 +1,11 @@
+namespace be.belvilio.draratro.standards.kmehr.cd.v1
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlEnum]
+	public sealed class CDBVTLATERALITYvalues : global::java.lang.Enum
+	{
+		private CDBVTLATERALITYvalues(string name, int ordinal) : base(name, ordinal)
+		{
+		}
+	}
+}
