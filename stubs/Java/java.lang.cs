@@ -44,7 +44,7 @@ namespace java.lang
 
 	/// <summary>The base of Java-style enums: a constant's name and ordinal, and lookup by name.</summary>
 	[Serializable]
-	public abstract class Enum : Object, IComparable
+	public abstract class Enum : Object
 	{
 		private readonly string enumName;
 		private readonly int enumOrdinal;
@@ -58,7 +58,6 @@ namespace java.lang
 		public string name() => enumName;
 		public int ordinal() => enumOrdinal;
 		public override string toString() => enumName;
-		public int CompareTo(object o) => enumOrdinal.CompareTo(((Enum)o).enumOrdinal);
 
 		/// <summary>The constant of the enum class with this name; IllegalArgumentException where there is none.</summary>
 		public static Enum valueOf(Class enumType, string name)
@@ -78,7 +77,6 @@ namespace java.lang
 	{
 		private readonly bool value;
 		public Boolean(bool value) { this.value = value; }
-		public static Boolean valueOf(bool b) => new Boolean(b);
 		public bool booleanValue() => value;
 		public override bool Equals(object o) => o is Boolean b && b.value == value;
 		public override int GetHashCode() => value.GetHashCode();
@@ -102,8 +100,6 @@ namespace java.lang
 	{
 		private readonly long value;
 		public Long(long value) { this.value = value; }
-		public static Long valueOf(long l) => new Long(l);
-		public long longValue() => value;
 		public override bool Equals(object o) => o is Long l && l.value == value;
 		public override int GetHashCode() => value.GetHashCode();
 		public override string toString() => value.ToString();
@@ -128,7 +124,6 @@ namespace java.lang
 		public Throwable(System.Exception cause) : base(cause?.ToString(), cause) { }
 		protected Throwable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 		public virtual string getMessage() => Message;
-		public System.Exception getCause() => InnerException;
 		/// <summary>IKVM's hook that fills in a stack trace before a throw; .NET fills it in itself.</summary>
 		public static void __n350b49d78442d68bfb57f494() { }
 	}

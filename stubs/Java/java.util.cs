@@ -23,8 +23,6 @@ namespace java.io
 			return s;
 		}
 
-		public object ToObject() => __n419d09ce27d40ccf8a2fb2a7;
-
 		// Other spellings of the ghost's one field that the decompiled parts use.
 		public Serializable(object o) { __n419d09ce27d40ccf8a2fb2a7 = o; }
 		public object __Instance { get => __n419d09ce27d40ccf8a2fb2a7; set => __n419d09ce27d40ccf8a2fb2a7 = value; }

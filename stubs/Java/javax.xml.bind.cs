@@ -11,20 +11,17 @@ namespace javax.xml.@namespace
 	{
 		private readonly string namespaceURI;
 		private readonly string localPart;
-		private readonly string prefix;
 
-		public QName(string namespaceURI, string localPart) : this(namespaceURI, localPart, "") { }
-
-		public QName(string namespaceURI, string localPart, string prefix)
+		public QName(string namespaceURI, string localPart)
 		{
 			this.namespaceURI = namespaceURI ?? "";
 			this.localPart = localPart ?? throw new java.lang.IllegalArgumentException("local part cannot be \"null\" when creating a QName");
-			this.prefix = prefix ?? throw new java.lang.IllegalArgumentException("prefix cannot be \"null\" when creating a QName");
 		}
 
-		public string getNamespaceURI() => namespaceURI;
+		/// <summary>The prefix only names the namespace in a document; it takes no part in equality.</summary>
+		public QName(string namespaceURI, string localPart, string prefix) : this(namespaceURI, localPart) { }
+
 		public string getLocalPart() => localPart;
-		public string getPrefix() => prefix;
 		public override bool Equals(object o) => o is QName q && q.namespaceURI == namespaceURI && q.localPart == localPart;
 		public override int GetHashCode() => namespaceURI.GetHashCode() ^ localPart.GetHashCode();
 		public override string toString() => namespaceURI.Length == 0 ? localPart : "{" + namespaceURI + "}" + localPart;
@@ -45,7 +42,6 @@ namespace javax.xml.bind
 		protected internal readonly java.lang.Class declaredType;
 		protected internal readonly java.lang.Class scope;
 		protected internal object value;
-		protected internal bool nil;
 
 		public JAXBElement(QName name, java.lang.Class declaredType, java.lang.Class scope, object value)
 		{
@@ -62,7 +58,6 @@ namespace javax.xml.bind
 		public virtual java.lang.Class getScope() => scope;
 		public virtual object getValue() => value;
 		public virtual void setValue(object t) => value = t;
-		public virtual bool isNil() => value == null || nil;
 		public virtual bool isGlobalScope() => scope.Type == typeof(GlobalScope);
 	}
 }

@@ -9,7 +9,6 @@ namespace org.joda.time
 	{
 		public DateTime(DateTimeOffset value) { Value = value; }
 		public DateTimeOffset Value { get; }
-		public long getMillis() => Value.ToUnixTimeMilliseconds();
 		public override bool Equals(object o) => o is DateTime d && d.Value == Value && d.Value.Offset == Value.Offset;
 		public override int GetHashCode() => Value.GetHashCode();
 		public override string toString() => Value.ToString("yyyy-MM-dd'T'HH:mm:ss.fffzzz", System.Globalization.CultureInfo.InvariantCulture);
