@@ -1,14 +1,7 @@
-using javax.xml.bind.annotation;
-
 namespace be.belvilio.draratro.ehbox.publication.protocol.v3
 {
     [System.Serializable]
-    [XmlAccessorTypeAttribute(XmlAccessType.__Enum.FIELD)]
-    [XmlRootElementAttribute(name = "SendMessageResponse")]
     public class SendMessageResponse : java.lang.Object, java.io.Serializable.__Interface
     {
-
-        private const long serialVersionUID = 1L;
-
     }
 }

@@ -1,9 +1,7 @@
 namespace be.belvilio.draratro.standards.kmehr.schema.v1
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	public class WeekdayType : global::java.lang.Object, global::java.io.Serializable.__Interface
 	{
-		private const long serialVersionUID = 1L;
 	}
 }

@@ -1,16 +1,7 @@
-using System;
-using IKVM.Attributes;
-using java.io;
-using javax.xml.bind.annotation;
-
 namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlRootElement(name = "GetMessagesListRequest")]
-	[Serializable]
-	[Implements(new string[]{ "java.io.Serializable" })]
-	public class GetMessagesListRequest : java.lang.Object, Serializable.__Interface
+	[System.Serializable]
+	public class GetMessagesListRequest : java.lang.Object, java.io.Serializable.__Interface
 	{
-		private const long serialVersionUID = 1L;
 	}
 }

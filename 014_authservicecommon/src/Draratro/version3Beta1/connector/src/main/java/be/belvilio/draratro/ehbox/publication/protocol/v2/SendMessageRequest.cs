@@ -1,16 +1,7 @@
-using System;
-
-using IKVM.Attributes;
-using javax.xml.bind.annotation;
-
 namespace be.belvilio.draratro.ehbox.publication.protocol.v2
 {
-	[Implements(new string[] { "java.io.Serializable" })]
-	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
-	[XmlRootElement(name = "SendMessageRequest")]
-	[Serializable]
+	[System.Serializable]
 	public class SendMessageRequest : java.lang.Object, java.io.Serializable.__Interface
 	{
-		private const long serialVersionUID = 1L;
 	}
 }
