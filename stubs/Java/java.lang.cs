@@ -121,7 +121,8 @@ namespace java.lang
 		public Throwable() { }
 		public Throwable(string message) : base(message) { }
 		public Throwable(string message, System.Exception cause) : base(message, cause) { }
-		public Throwable(System.Exception cause) : base(cause?.ToString(), cause) { }
+		/// <summary>As in Java, the message is the cause's class name and message.</summary>
+		public Throwable(System.Exception cause) : base(cause == null ? null : cause.GetType().FullName.Replace('+', '$') + ": " + cause.Message, cause) { }
 		protected Throwable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 		public virtual string getMessage() => Message;
 		/// <summary>IKVM's hook that fills in a stack trace before a throw; .NET fills it in itself.</summary>

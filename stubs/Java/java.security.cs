@@ -3,6 +3,7 @@
 // (PKCS12 and JKS key stores, X.509 certificates, RSA PKCS#8 keys).
 using System;
 using System.Collections.Generic;
+using Org.BouncyCastle.Asn1.Misc;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Pkcs;
@@ -60,15 +61,28 @@ namespace java.security
 				try
 				{
 					if (jks) j.Load(stream.stream, password);
-					else p.Load(stream.stream, password);
+					else
+					{
+						// Java lists the key entries and the certificates marked as trusted; BouncyCastle also lists each
+						// named certificate of a key's chain, so only those Java lists are kept.
+						var loaded = new Pkcs12StoreBuilder().Build();
+						loaded.Load(stream.stream, password);
+						foreach (var alias in loaded.Aliases)
+						{
+							if (loaded.IsKeyEntry(alias))
+							{
+								p.SetKeyEntry(alias, loaded.GetKey(alias), loaded.GetCertificateChain(alias));
+								keyPasswords[alias] = Text(password);
+							}
+							else if (loaded.GetCertificate(alias)[MiscObjectIdentifiers.id_oracle_pkcs12_trusted_key_usage] != null)
+								p.SetCertificateEntry(alias, loaded.GetCertificate(alias));
+						}
+					}
 				}
 				catch (System.Exception e) when (e is not java.lang.Throwable)
 				{
 					throw new java.io.IOException(e.Message, e);
 				}
-				if (!jks)
-					foreach (var alias in p.Aliases)
-						if (p.IsKeyEntry(alias)) keyPasswords[alias] = Text(password);
 			}
 			pkcs12 = p;
 			jksStore = j;
@@ -138,11 +152,15 @@ namespace java.security
 			return chain == null || chain.Length == 0 ? null : Array.ConvertAll(chain, c => (java.security.cert.Certificate)new java.security.cert.X509Certificate(c));
 		}
 
+		/// <summary>The first alias whose certificate, trusted or the first of a key's chain, is this one.</summary>
 		public string getCertificateAlias(java.security.cert.Certificate cert)
 		{
-			checkLoaded();
-			if (cert is not java.security.cert.X509Certificate x509) return null;
-			return jks ? jksStore.GetCertificateAlias(x509.certificate) : pkcs12.GetCertificateAlias(x509.certificate);
+			for (var aliases = this.aliases(); aliases.hasMoreElements();)
+			{
+				var alias = (string)aliases.nextElement();
+				if (cert.Equals(getCertificate(alias))) return alias;
+			}
+			return null;
 		}
 
 		public void setKeyEntry(string alias, Key key, char[] password, java.security.cert.Certificate[] chain)
@@ -197,6 +215,10 @@ namespace java.security
 				this.privateKey = privateKey;
 				this.chain = (java.security.cert.Certificate[])chain.Clone();
 			}
+
+			public PrivateKey getPrivateKey() => privateKey;
+			public java.security.cert.Certificate getCertificate() => chain[0];
+			public java.security.cert.Certificate[] getCertificateChain() => (java.security.cert.Certificate[])chain.Clone();
 		}
 	}
 

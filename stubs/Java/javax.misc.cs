@@ -27,25 +27,25 @@ namespace javax.xml.datatype
 
 namespace java.net
 {
-	/// <summary>A URL, handed on to System.Uri; a relative spec resolves against its context.</summary>
+	/// <summary>A URL: a spec that begins with a scheme stands as it is; a relative spec resolves against its context through System.Uri.</summary>
 	[Serializable]
 	public sealed class URL : java.lang.Object
 	{
-		private readonly Uri uri;
+		private readonly string spec;
 
 		public URL(string spec) : this(null, spec) { }
 
 		public URL(URL context, string spec)
 		{
 			if (spec == null) throw new MalformedURLException("null spec");
-			if (Uri.TryCreate(spec, UriKind.Absolute, out var absolute)) uri = absolute;
-			else if (context != null && Uri.TryCreate(context.uri, spec, out var relative)) uri = relative;
+			if (System.Text.RegularExpressions.Regex.IsMatch(spec, "^[A-Za-z][A-Za-z0-9+.-]*:")) this.spec = spec;
+			else if (context != null && Uri.TryCreate(context.spec, UriKind.Absolute, out var contextUri) && Uri.TryCreate(contextUri, spec, out var relative)) this.spec = relative.AbsoluteUri;
 			else throw new MalformedURLException("no protocol: " + spec);
 		}
 
-		public override bool Equals(object o) => o is URL u && u.uri == uri;
-		public override int GetHashCode() => uri.GetHashCode();
-		public override string toString() => uri.OriginalString;
+		public override bool Equals(object o) => o is URL u && u.spec == spec;
+		public override int GetHashCode() => spec.GetHashCode();
+		public override string toString() => spec;
 	}
 
 	public class MalformedURLException : java.io.IOException

@@ -13,7 +13,8 @@ namespace ConnectorUtilities.Tests
 		[Fact]
 		public void MessageSentThroughPublicationPortIsListedReadAndDeletedThroughConsultationPort()
 		{
-			var publication = new pub3.EhBoxPublicationService().getEhBoxPublicationPort();
+			var wsdl = new java.net.URL("file:/srv/ehbox/publication.wsdl");
+			var publication = new pub3.EhBoxPublicationService(wsdl, new QName("urn:be:belvilio:draratro:ehbox:publication:protocol:v3", "ehBoxPublicationService")).getEhBoxPublicationPort();
 			var consultation = new con2.EhBoxConsultationService().getEhBoxConsultationPort();
 			var inss = Guid.NewGuid().ToString("N");
 

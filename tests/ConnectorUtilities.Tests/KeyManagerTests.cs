@@ -41,19 +41,34 @@ namespace ConnectorUtilities.Tests
 			return path;
 		}
 
+		/// <summary>A copy, in a new temp folder, of a PKCS12 store made by the JDK's keytool: the trusted CA certificate "ca" and
+		/// two keys whose chains end in it, "enc" with keyEncipherment and dataEncipherment and "sig" with digitalSignature.</summary>
+		private static string CopyKeytoolStore()
+		{
+			var path = Path.Combine(Directory.CreateTempSubdirectory().FullName, "ca-chain.p12");
+			File.Copy(Path.Combine(System.AppContext.BaseDirectory, "ca-chain.p12"), path);
+			return path;
+		}
+
 		[Fact]
 		public void OpensListsAddsToAndEmptiesKeyStores()
 		{
-			var path = MakeStore();
+			var path = CopyKeytoolStore();
 			var keyStore = KeyManager.getKeyStore(path, "PKCS12", Password);
-			Assert.Equal(2, KeyManager.getCertificates(keyStore).size());
+			// keytool writes the CA again in each key's chain, under its name: Java lists it once, as "ca".
+			Assert.Equal(3, KeyManager.getCertificates(keyStore).size());
 			var decryptionKeys = KeyManager.getDecryptionKeys(keyStore, Password);
 			Assert.NotNull(decryptionKeys.get("enc"));
 			Assert.Null(decryptionKeys.get("sig"));
+			var enc = KeyManager.getKeyAndCertificates(keyStore, "enc", Password);
+			Assert.Equal(KeyManager.getCertificate(keyStore, "ca"), enc.getCertificateChain()[1]);
 
 			var file = new java.io.File(path);
-			KeyManager.addKey(file, "PKCS12", Password, "added", KeyManager.getKey(keyStore, "enc", Password), Password, KeyManager.getCertificateChain(keyStore, "enc"));
-			Assert.True(KeyManager.getKeyStore(path, "PKCS12", Password).isKeyEntry("added"));
+			KeyManager.addKey(file, "PKCS12", Password, "added", enc.getPrivateKey(), Password, enc.getCertificateChain());
+			Assert.Equal(4, KeyManager.getCertificates(file, "PKCS12", Password).size());
+			var jks = new java.io.File(Path.ChangeExtension(path, "jks"));
+			KeyManager.addKey(jks, "JKS", Password, "enc", enc.getPrivateKey(), Password, enc.getCertificateChain());
+			Assert.True(KeyManager.isTrustStoreCert(KeyManager.getKeyStore(jks, "JKS", Password), (java.security.cert.X509Certificate)enc.getCertificate()));
 			KeyManager.emptyKeyStore(file, "PKCS12", Password);
 			Assert.False(KeyManager.getKeyStore(path, "PKCS12", Password).aliases().hasMoreElements());
 		}
@@ -77,7 +92,9 @@ namespace ConnectorUtilities.Tests
 			var missing = Path.Combine(Path.GetTempPath(), "no-such-store.p12");
 			var exception = Assert.Throws<KeyManager.KeyStoreOpeningException>(() => KeyManager.getKeyStore(missing, "PKCS12", Password));
 			Assert.Contains(missing, exception.Message);
-			Assert.Throws<KeyManager.KeyStoreOpeningException>(() => KeyManager.getKeyStore(MakeStore(), "PKCS12", "wrong".ToCharArray()));
+			Assert.Throws<KeyManager.KeyStoreOpeningException>(() => KeyManager.getKeyStore(CopyKeytoolStore(), "PKCS12", "wrong".ToCharArray()));
+			var unknownType = Assert.Throws<KeyManager.KeyStoreOpeningException>(() => KeyManager.getKeyStore("PKCS11"));
+			Assert.Equal("be.belvilio.draratro.etee.crypto.utils.KeyManager$KeyStoreOpeningException: java.security.KeyStoreException: PKCS11 not found", unknownType.getMessage());
 		}
 	}
 }
