@@ -149,15 +149,11 @@ namespace java.lang
 
 	public class IllegalArgumentException : RuntimeException
 	{
-		public IllegalArgumentException() { }
 		public IllegalArgumentException(string message) : base(message) { }
-		public IllegalArgumentException(string message, System.Exception cause) : base(message, cause) { }
 	}
 
 	public class IllegalStateException : RuntimeException
 	{
-		public IllegalStateException() { }
-		public IllegalStateException(string message) : base(message) { }
 		public IllegalStateException(string message, System.Exception cause) : base(message, cause) { }
 	}
 

@@ -307,7 +307,6 @@ namespace java.security.cert
 	public abstract class Certificate : java.lang.Object
 	{
 		public abstract PublicKey getPublicKey();
-		public abstract void verify(PublicKey key);
 	}
 
 	/// <summary>An X.509 certificate, handed on to BouncyCastle's X509Certificate; equal when their encodings are.</summary>
@@ -319,7 +318,7 @@ namespace java.security.cert
 		public override PublicKey getPublicKey() => new BouncyCastlePublicKey(certificate.GetPublicKey());
 
 		/// <summary>Checks the signature with the key: SignatureException where it does not match, InvalidKeyException for a key of another kind.</summary>
-		public override void verify(PublicKey key)
+		public void verify(PublicKey key)
 		{
 			if (key is not BouncyCastlePublicKey publicKey) throw new InvalidKeyException("Unsupported key type");
 			bool valid;

@@ -53,7 +53,6 @@ namespace java.util
 
 	public interface Map
 	{
-		object put(object key, object value);
 		object get(object key);
 	}
 
@@ -62,7 +61,6 @@ namespace java.util
 	{
 		private readonly List<object> items = new();
 		public ArrayList() { }
-		public ArrayList(Collection c) { foreach (var o in c) items.Add(o); }
 		public bool add(object o) { items.Add(o); return true; }
 		public object get(int index) => index >= 0 && index < items.Count ? items[index] : throw new java.lang.IndexOutOfBoundsException("Index: " + index + ", Size: " + items.Count);
 		public int size() => items.Count;

@@ -18,9 +18,6 @@ namespace javax.xml.@namespace
 			this.localPart = localPart ?? throw new java.lang.IllegalArgumentException("local part cannot be \"null\" when creating a QName");
 		}
 
-		/// <summary>The prefix only names the namespace in a document; it takes no part in equality.</summary>
-		public QName(string namespaceURI, string localPart, string prefix) : this(namespaceURI, localPart) { }
-
 		public string getLocalPart() => localPart;
 		public override bool Equals(object o) => o is QName q && q.namespaceURI == namespaceURI && q.localPart == localPart;
 		public override int GetHashCode() => namespaceURI.GetHashCode() ^ localPart.GetHashCode();
@@ -51,13 +48,10 @@ namespace javax.xml.bind
 			this.value = value;
 		}
 
-		public JAXBElement(QName name, java.lang.Class declaredType, object value) : this(name, declaredType, null, value) { }
-
 		public virtual QName getName() => name;
 		public virtual java.lang.Class getDeclaredType() => declaredType;
 		public virtual java.lang.Class getScope() => scope;
 		public virtual object getValue() => value;
-		public virtual void setValue(object t) => value = t;
 		public virtual bool isGlobalScope() => scope.Type == typeof(GlobalScope);
 	}
 }
@@ -82,7 +76,7 @@ namespace javax.xml.bind.annotation
 	public sealed class XmlAccessType
 	{
 		private XmlAccessType() { }
-		public enum __Enum { PROPERTY, FIELD, PUBLIC_MEMBER, NONE }
+		public enum __Enum { FIELD }
 		public const __Enum FIELD = __Enum.FIELD;
 		public const __Enum Field = __Enum.FIELD;
 		public const __Enum CS_0024_003C_003EFIELD = __Enum.FIELD;
@@ -148,7 +142,6 @@ namespace javax.xml.bind.annotation
 		public XmlTypeAttribute(object[] definition) : base(definition) { }
 		public string[] propOrder { get; set; }
 		public string[] PropOrder { get => propOrder; set => propOrder = value; }
-		public string[] propOrder_Renamed { get => propOrder; set => propOrder = value; }
 		public string TypeName { get => name; set => name = value; }
 	}
 
@@ -214,7 +207,6 @@ namespace javax.xml.bind.annotation
 	[AttributeUsage(AttributeTargets.All)]
 	public sealed class XmlMimeTypeAttribute : JaxbAnnotationAttribute
 	{
-		public XmlMimeTypeAttribute() { }
 		public XmlMimeTypeAttribute(object[] definition) : base(definition) { }
 		public XmlMimeTypeAttribute(string value) { this.value = value; }
 		public string value { get; set; }

@@ -86,10 +86,7 @@ namespace javax.xml.ws
 	}
 
 	/// <summary>A feature of a port (addressing, MTOM, ...); the stand-in's ports support none and leave them aside.</summary>
-	public abstract class WebServiceFeature : java.lang.Object
-	{
-		protected WebServiceFeature() { }
-	}
+	public abstract class WebServiceFeature : java.lang.Object { }
 
 	public class WebServiceException : java.lang.RuntimeException
 	{
@@ -137,14 +134,12 @@ namespace javax.jws
 	public sealed class WebServiceAttribute : javax.xml.ws.WsAnnotationAttribute
 	{
 		public WebServiceAttribute() { }
-		public WebServiceAttribute(object[] definition) : base(definition) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Method)]
 	public sealed class WebMethodAttribute : javax.xml.ws.WsAnnotationAttribute
 	{
 		public WebMethodAttribute() { }
-		public WebMethodAttribute(object[] definition) : base(definition) { }
 		public string action { get; set; }
 	}
 
@@ -152,7 +147,6 @@ namespace javax.jws
 	public sealed class WebResultAttribute : javax.xml.ws.WsAnnotationAttribute
 	{
 		public WebResultAttribute() { }
-		public WebResultAttribute(object[] definition) : base(definition) { }
 		public string partName { get; set; }
 	}
 
@@ -160,7 +154,6 @@ namespace javax.jws
 	public sealed class WebParamAttribute : javax.xml.ws.WsAnnotationAttribute
 	{
 		public WebParamAttribute() { }
-		public WebParamAttribute(object[] definition) : base(definition) { }
 		public string partName { get; set; }
 	}
 }
@@ -173,7 +166,7 @@ namespace javax.jws.soap
 		public sealed class ParameterStyle
 		{
 			private ParameterStyle() { }
-			public enum __Enum { BARE, WRAPPED }
+			public enum __Enum { BARE }
 		}
 	}
 
@@ -181,8 +174,6 @@ namespace javax.jws.soap
 	public sealed class SOAPBindingAttribute : Attribute
 	{
 		public SOAPBindingAttribute() { }
-		public SOAPBindingAttribute(object[] definition) { Definition = definition; }
-		public object[] Definition { get; }
 		public SOAPBinding.ParameterStyle.__Enum parameterStyle { get; set; }
 	}
 }
