@@ -3,6 +3,7 @@ using java.lang;
 using java.math;
 using Xunit;
 using civics = be.belvilio.draratro.samcivics.type.v1;
+using commons = be.belvilio.draratro.commons.protocol.v2;
 using dics = be.belvilio.draratro.dics.protocol.v1;
 using dicscore = be.belvilio.draratro.dics.core.v1;
 
@@ -73,6 +74,10 @@ namespace ConnectorUtilities.Tests
             response.setQualificationListId("QL-7");
             response.setName("Hospital pharmacist");
             response.getProfessionalAuthorizations().add(authorization);
+            commons.RequestType cnkRequest = factory.createFindCNKRequest();
+            cnkRequest.setId("req-2");
+            commons.ResponseType cnkResponse = factory.createFindCNKResponse();
+            cnkResponse.setInResponseTo(cnkRequest.getId());
 
             Assert.Equal("QL-7", request.getQualificationListId());
             Assert.Equal(Start, request.getInputDate());
@@ -80,6 +85,7 @@ namespace ConnectorUtilities.Tests
             Assert.Equal(1, response.getProfessionalAuthorizations().size());
             Assert.Equal(Start, ((dicscore.ProfessionalAuthorizationType)response.getProfessionalAuthorizations().get(0)).getStartDate());
             Assert.Null(response.getEndDate());
+            Assert.Equal("req-2", cnkResponse.getInResponseTo());
         }
     }
 }
