@@ -5,6 +5,7 @@ using Xunit;
 using core = be.belvilio.draratro.commons.core.v2;
 using enc = be.belvilio.draratro.commons.enc.v2;
 using protocol = be.belvilio.draratro.commons.protocol.v2;
+using pub3 = be.belvilio.draratro.ehbox.publication.protocol.v3;
 using soa = be.belvilio.draratro.errors.soa.v1;
 
 namespace ConnectorUtilities.Tests
@@ -93,6 +94,17 @@ namespace ConnectorUtilities.Tests
             Assert.Equal("req-1", copy.getId());
             Assert.Same(author, copy.getAuthor());
             Assert.Equal(request.getIssueInstant(), copy.getIssueInstant());
+
+            var recipient = new pub3.ObjectFactory().createRecipient();
+            recipient.setId("19006951001");
+            recipient.setQuality("DOCTOR");
+            info = new SerializationInfo(recipient.GetType(), new FormatterConverter());
+            ((ISerializable)recipient).GetObjectData(info, default);
+            var restored = (pub3.Recipient)Activator.CreateInstance(typeof(pub3.Recipient),
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { info, default(StreamingContext) }, null);
+
+            Assert.Equal("19006951001", restored.getId());
+            Assert.Equal("DOCTOR", restored.getQuality());
         }
     }
 }
