@@ -28,7 +28,7 @@ namespace be.belvilio.draratro.commons.enc.v2
     {
         private const long serialVersionUID = (1L);
 
-        [global::javax.xml.bind.annotation.XmlAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "algorithm", "required", true})]
+        [global::javax.xml.bind.annotation.XmlAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Algorithm", "required", true})]
         protected internal string algorithm;
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
