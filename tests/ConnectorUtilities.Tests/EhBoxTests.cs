@@ -71,6 +71,10 @@ namespace ConnectorUtilities.Tests
 			var element3 = v3.createGetFullMessageRequest(request3);
 			Assert.Equal(new QName("urn:be:belvilio:draratro:ehbox:consultation:protocol:v3", "GetFullMessageRequest"), element3.getName());
 			Assert.Same(request3, element3.getValue());
+			// A v3 consultation bean handed on as java.io.Serializable is held, not converted again and again.
+			var context3 = v3.createContentContextType();
+			java.io.Serializable heldContext = context3;
+			Assert.Same(context3, heldContext.__n419d09ce27d40ccf8a2fb2a7);
 
 			var v2 = new con2.ObjectFactory();
 			var request2 = v2.createMessageRequestType();

@@ -1,6 +1,6 @@
 namespace be.belvilio.draratro.ehbox.consultation.protocol.v3 {
     [System.Serializable()]
-    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
     [javax.xml.bind.annotation.XmlTypeAttribute(name="ContentContextType", propOrder=new string[] {
             "content", 
             "contentSpecification", 
@@ -51,7 +51,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3 {
         
         [global::IKVM.Attributes.HideFromJava()]
         public static implicit operator java.io.Serializable(ContentContextType value) {
-            return ((java.io.Serializable)(value));
+            return java.io.Serializable.Cast(value);
         }
         
         [global::System.Security.SecurityCriticalAttribute()]
