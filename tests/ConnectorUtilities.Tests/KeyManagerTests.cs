@@ -55,6 +55,8 @@ namespace ConnectorUtilities.Tests
 		{
 			var path = CopyKeytoolStore();
 			var keyStore = KeyManager.getKeyStore(path, "PKCS12", Password);
+			// The store file is closed once loaded: nothing holds it open.
+			File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
 			// keytool writes the CA again in each key's chain, under its name: Java lists it once, as "ca".
 			Assert.Equal(3, KeyManager.getCertificates(keyStore).size());
 			var decryptionKeys = KeyManager.getDecryptionKeys(keyStore, Password);

@@ -45,7 +45,15 @@ namespace be.belvilio.draratro.etee.crypto.utils
 		{
 			try
 			{
-				return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getKeyStore((global::java.io.InputStream)new global::java.io.FileInputStream(new global::java.io.File(keystorePath)), keystoreType, keystorePassword);
+				global::java.io.FileInputStream fis = new global::java.io.FileInputStream(new global::java.io.File(keystorePath));
+				try
+				{
+					return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getKeyStore((global::java.io.InputStream)fis, keystoreType, keystorePassword);
+				}
+				finally
+				{
+					fis.close();
+				}
 			}
 			catch (global::java.lang.Exception exception)
 			{
@@ -84,7 +92,15 @@ namespace be.belvilio.draratro.etee.crypto.utils
 		{
 			if (privateKeyStoreFile != null && privateKeyStoreFile.exists())
 			{
-				return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getKeyStore((global::java.io.InputStream)new global::java.io.FileInputStream(privateKeyStoreFile), privateKeyStoreType, privateKeyStorePassword);
+				global::java.io.FileInputStream fis = new global::java.io.FileInputStream(privateKeyStoreFile);
+				try
+				{
+					return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getKeyStore((global::java.io.InputStream)fis, privateKeyStoreType, privateKeyStorePassword);
+				}
+				finally
+				{
+					fis.close();
+				}
 			}
 			else
 			{
