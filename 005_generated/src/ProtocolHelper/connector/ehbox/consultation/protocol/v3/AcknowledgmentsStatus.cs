@@ -27,7 +27,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3 {
         
         [global::IKVM.Attributes.HideFromJava()]
         public static implicit operator java.io.Serializable(AcknowledgmentsStatus value) {
-            return ((java.io.Serializable)(value));
+            return java.io.Serializable.Cast(value);
         }
         
         [global::System.Security.SecurityCriticalAttribute()]

@@ -74,7 +74,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3 {
         
         [global::IKVM.Attributes.HideFromJava()]
         public static implicit operator java.io.Serializable(ConsultationDocumentType value) {
-            return ((java.io.Serializable)(value));
+            return java.io.Serializable.Cast(value);
         }
         
         [global::System.Security.SecurityCriticalAttribute()]
