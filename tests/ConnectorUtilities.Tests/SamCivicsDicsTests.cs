@@ -55,6 +55,8 @@ namespace ConnectorUtilities.Tests
             Assert.Equal(12.5f, readReimbursement.getPrice().getPriceAmnt().floatValue());
             Assert.Null(readReimbursement.getPrice().getReimbBasePrice());
             Assert.Equal(Start, paragraph.getStartDate());
+            java.io.Serializable heldAtm = atm;
+            Assert.Same(atm, heldAtm.__n419d09ce27d40ccf8a2fb2a7);
         }
 
         [Fact]

@@ -45,7 +45,7 @@ namespace be.belvilio.draratro.samcivics.type.v1
 		[HideFromJava]
 		public static implicit operator Serializable(AtmType i)
 		{
-			return (Serializable)(object)i;
+			return Serializable.Cast(i);
 		}
 		[HideFromJava]
 		protected AtmType(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext j) : base(i, j)

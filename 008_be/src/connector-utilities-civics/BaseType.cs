@@ -52,7 +52,7 @@ namespace be.belvilio.draratro.samcivics.type.v1
 		[HideFromJava]
 		public static implicit operator Serializable(BaseType i)
 		{
-			return (Serializable)(object)i;
+			return Serializable.Cast(i);
 		}
 		[HideFromJava]
 		[System.Security.SecurityCritical]

@@ -68,7 +68,7 @@ namespace be.belvilio.draratro.samcivics.type.v1
 		[HideFromJava]
 		public static implicit operator Serializable(ExcludedParagraphType i)
 		{
-			return (Serializable)(object)i;
+			return Serializable.Cast(i);
 		}
 		[HideFromJava]
 		[System.Security.SecurityCritical]
