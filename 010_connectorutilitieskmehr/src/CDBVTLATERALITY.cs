@@ -15,7 +15,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		"java.io.Serializable"
 	})]
 	[Serializable]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "CD-BVT-LATERALITY", PropOrder = new string[] {
 		"value"
 	})]

@@ -77,9 +77,6 @@ namespace javax.xml.bind.annotation
 	{
 		private XmlAccessType() { }
 		public enum __Enum { FIELD }
-		public const __Enum FIELD = __Enum.FIELD;
-		public const __Enum Field = __Enum.FIELD;
-		public const __Enum CS_0024_003C_003EFIELD = __Enum.FIELD;
 	}
 
 	[AttributeUsage(AttributeTargets.All)]

@@ -8,7 +8,7 @@ using System;
 using System.Runtime.CompilerServices;
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Serializable]
 	[XmlType(Name = "atmListType", PropOrder = new string[] { "atms" })]
 	public class AtmListType : java.lang.Object, Serializable.__Interface, System.Runtime.Serialization.ISerializable

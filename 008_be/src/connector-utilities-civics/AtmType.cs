@@ -8,7 +8,7 @@ using System;
 using System.Runtime.CompilerServices;
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Serializable]
 	[XmlType(Name = "AtmType", PropOrder = new string[] { "atmId", "name" })]
 	[XmlSeeAlso(new Type[] { typeof(AtmAndChildrenType) })]

@@ -10,7 +10,7 @@ using System;
 using System.Runtime.CompilerServices;
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Serializable]
 	[XmlType(Name = "BaseType", PropOrder = new string[] { "startDate", "endDate" })]
 	[XmlSeeAlso(new Type[] { typeof(ProfessionalAuthorizationType), typeof(AtmType), typeof(AmppType), typeof(QualificationListType), typeof(VerseType), typeof(AddedDocumentType), typeof(ExclusionType), typeof(ProfessionaleCodeType), typeof(ParagraphType) })]

@@ -11,7 +11,7 @@ using System;
 using System.Runtime.CompilerServices;
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Serializable]
 	[XmlType(Name = "", PropOrder = new string[] { "startDate", "endDate", "regimeType", "copayAmnt", "solidFlatRateAmnt" })]
 	public class Copayment : java.lang.Object, Serializable.__Interface, System.Runtime.Serialization.ISerializable

@@ -16,7 +16,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 	{
 		"keyInfo"
 	})]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Implements(new[]
 	{
 		"java.io.Serializable"

@@ -18,7 +18,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 	{
 		"value"
 	})]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Implements(new[]
 	{
 		"java.io.Serializable"

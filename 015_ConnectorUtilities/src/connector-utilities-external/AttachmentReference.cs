@@ -19,7 +19,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		"digestMethod",
 		"digestValue"
 	})]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Implements(new[]
 	{
 		"java.io.Serializable"

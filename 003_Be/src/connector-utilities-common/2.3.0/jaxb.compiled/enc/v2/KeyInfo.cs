@@ -10,7 +10,7 @@ using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.commons.enc.v2
 {
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "KeyInfoType", PropOrder = new string[] { "key", "encryptedKey", "etkSearchCriteria" })]
 	[global::javax.xml.bind.annotation.XmlRootElement(Name = "KeyInfo")]
 	[global::System.Serializable]

@@ -10,7 +10,7 @@ using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.commons.protocol.v1
 {
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "RequestType")]
 	[global::System.Serializable]
 	public class RequestType : global::System.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable

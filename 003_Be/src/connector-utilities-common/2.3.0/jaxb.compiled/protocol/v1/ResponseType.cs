@@ -11,7 +11,7 @@ using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.commons.protocol.v1
 {
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "ResponseType", PropOrder = new string[] { "status" })]
 	[global::System.Serializable]
 	public class ResponseType : global::System.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable

@@ -11,7 +11,7 @@ using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.commons.protocol.v2
 {
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "AuthorRequestType", PropOrder = new string[] { "author" })]
 	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(AuthorPaginationRequestType) })]
 	[global::System.Serializable]

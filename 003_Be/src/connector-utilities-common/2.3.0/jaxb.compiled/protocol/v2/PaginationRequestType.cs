@@ -10,7 +10,7 @@ using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.commons.protocol.v2
 {
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "PaginationRequestType")]
 	[global::System.Serializable]
 	public class PaginationRequestType : RequestType, global::java.io.Serializable.__Interface

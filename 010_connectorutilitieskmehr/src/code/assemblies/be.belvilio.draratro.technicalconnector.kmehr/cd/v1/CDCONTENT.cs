@@ -11,7 +11,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
     using Serializable = global::java.io.Serializable;
 
     [Implements(new[] { "java.io.Serializable" })]
-    [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
     [javax.xml.bind.annotation.XmlType(Name = "CD-CONTENT", PropOrder = new[] { "value" })]
     [global::System.Serializable]
     public class CDCONTENT : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable

@@ -7,7 +7,7 @@ using IKVM.Runtime;
 namespace be.belvilio.draratro.monitoring.protocol.v2
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.CS_0024_003C_003EFIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name="AliveCheckRequestType")]
 	[global::javax.xml.bind.annotation.XmlRootElement(Name="AliveCheckRequest")]
 	[global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]

@@ -9,7 +9,7 @@ using be.belvilio.draratro.monitoring.core.v2;
 namespace be.belvilio.draratro.monitoring.protocol.v2
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.CS_0024_003C_003EFIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name="AliveCheckResponseType", PropOrder=new string[]{"monitoringXML"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(Name="AliveCheckResponse")]
 	[global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]

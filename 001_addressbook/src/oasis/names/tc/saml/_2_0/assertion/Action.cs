@@ -8,7 +8,7 @@ using IKVM.Runtime;
 namespace oasis.names.tc.saml._2_0.assertion
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.CS_0024_003C_003EFIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name="ActionType", PropOrder=new string[]{"value"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(Name="Action")]
 	[global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]

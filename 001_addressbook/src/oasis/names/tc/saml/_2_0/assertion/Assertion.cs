@@ -10,7 +10,7 @@ using org.w3._2001.xmlschema;
 namespace oasis.names.tc.saml._2_0.assertion
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.CS_0024_003C_003EFIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name="AssertionType", PropOrder=new string[]{"issuer", "signature", "subject", "conditions", "advice", "statementsAndAuthnStatementsAndAuthzDecisionStatements"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(Name="Assertion")]
 	[global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]

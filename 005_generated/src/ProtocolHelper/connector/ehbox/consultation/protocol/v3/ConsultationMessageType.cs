@@ -1,6 +1,6 @@
 namespace be.belvilio.draratro.ehbox.consultation.protocol.v3 {
     [System.Serializable()]
-    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
     [javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultationMessageType", propOrder=new string[] {
             "publicationId", 
             "destinationContexts", 

@@ -9,7 +9,7 @@ using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.medicalagreement.core.v1
 {
-	[XmlAccessorType(XmlAccessType.@FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "kmehrresponsetype", PropOrder = new string[] { "request", "acknowledge", "kmehrmessage" })]
 	[XmlRootElement(Name = "kmehrresponse")]
 	[Serializable]

@@ -9,7 +9,7 @@ using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.medicalagreement.core.v1
 {
-	[XmlAccessorType(XmlAccessType.@FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "", PropOrder = new string[] { "kmehrmessage" })]
 	[Serializable]
 	public class Request : java.lang.Object, java.io.Serializable.__Interface, ISerializable

@@ -25,7 +25,7 @@ namespace be.belvilio.draratro.dics.core.v1
 		typeof(global::be.belvilio.draratro.dics.core.v1.PriceType),
 		typeof(global::be.belvilio.draratro.dics.core.v1.TherapyType)
 	})]
-	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlTypeAttribute(Name="BaseType", PropOrder=new string[]
 	{
 		"startDate",

@@ -6,7 +6,7 @@ using IKVM.Runtime;
 
 namespace be.belvilio.draratro.dics.core.v1
 {
-	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlTypeAttribute(Name="IdentifierNumType", PropOrder=new string[] { "value" })]
 	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
 	[global::System.Serializable]

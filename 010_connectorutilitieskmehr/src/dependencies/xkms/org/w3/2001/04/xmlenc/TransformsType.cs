@@ -3,7 +3,7 @@ namespace org.w3._2001._04.xmlenc
 	#if !COMPACT_FRAMEWORK
 	[global::System.Serializable]
 	#endif
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD), global::javax.xml.bind.annotation.XmlType(name = "TransformsType", propOrder = new string[]{"transforms"})]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD), global::javax.xml.bind.annotation.XmlType(name = "TransformsType", propOrder = new string[]{"transforms"})]
 	[global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]
 	public class TransformsType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{

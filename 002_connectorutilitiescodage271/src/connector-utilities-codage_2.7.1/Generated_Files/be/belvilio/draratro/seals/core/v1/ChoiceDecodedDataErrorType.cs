@@ -5,7 +5,7 @@ using System.Security.Permissions;
 
 namespace be.belvilio.draratro.seals.core.v1
 {
-    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
     [javax.xml.bind.annotation.XmlTypeAttribute(Name="ChoiceDecodedDataErrorType", PropOrder=new []{"error","decodedData"})]
     [Serializable]
     [global::IKVM.Attributes.Implements("java.io.Serializable")]

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace be.belvilio.draratro.seals.protocol.v1
 {
-    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
     [javax.xml.bind.annotation.XmlTypeAttribute(Name="DecodeRequestType", PropOrder=new []{"applicationName","encodedDatas"})]
     [javax.xml.bind.annotation.XmlRootElementAttribute(Name="DecodeRequest")]
     [Serializable]

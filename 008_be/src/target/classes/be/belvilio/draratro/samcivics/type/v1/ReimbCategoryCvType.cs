@@ -8,7 +8,7 @@ using IKVM.Attributes;
 
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(Value = XmlAccessType.FIELD)]
+	[XmlAccessorType(Value = XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "ReimbCategoryCvType", PropOrder = new string[] { "reimbCategoryCv", "name" })]
 	[Implements(new string[] { "java.io.Serializable" })]
 	[Serializable]

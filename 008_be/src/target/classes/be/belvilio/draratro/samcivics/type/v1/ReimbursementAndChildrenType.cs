@@ -9,7 +9,7 @@ using javax.xml.bind.annotation.adapters;
 
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(Value = XmlAccessType.FIELD)]
+	[XmlAccessorType(Value = XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "ReimbursementAndChildrenType", PropOrder = new string[] { "startDate", "endDate", "deliveryEnvironment", "referenceBaseInd", "packageAgreement", "price", "ampp", "copaymentList" })]
 	[Implements(new string[] { "java.io.Serializable" })]
 	[Serializable]

@@ -8,7 +8,7 @@ using IKVM.Attributes;
 
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(Value = XmlAccessType.FIELD)]
+	[XmlAccessorType(Value = XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "ReimbursementCriteriaType", PropOrder = new string[] { "reimbCriteriaCv", "name" })]
 	[Implements(new string[] { "java.io.Serializable" })]
 	[Serializable]

@@ -9,7 +9,7 @@ using IKVM.Attributes;
 
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(Value = XmlAccessType.FIELD)]
+	[XmlAccessorType(Value = XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "", PropOrder = new string[] { "therapies" })]
 	[Implements(new string[] { "java.io.Serializable" })]
 	[Serializable]

@@ -9,7 +9,7 @@ using javax.xml.bind.annotation.adapters;
 
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(Value = XmlAccessType.FIELD)]
+	[XmlAccessorType(Value = XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "TherapyType", PropOrder = new string[] { "atm", "startDate", "endDate", "maskedInd", "reimbursementCriteria", "reimbursementCategory", "reimbursementList" })]
 	[Implements(new string[] { "java.io.Serializable" })]
 	[Serializable]

@@ -3,7 +3,7 @@
 namespace be.belvilio.draratro.etee.kgss._1_0.protocol
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "", PropOrder = new string[]{"key"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(Name = "GetKeyResponseContent")]
 	[global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]

@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 namespace be.belvilio.draratro.standards.kmehr.cd.v1
 {
 	[System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "CD-TRANSACTION-MYCARENET", PropOrder = new string[]
 	{
 		"value"

@@ -14,7 +14,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v2
 	[Implements(new string[] { "java.io.Serializable" })]
 	[XmlRootElement(name = "GetFullMessageResponse")]
 	[Serializable]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "GetFullMessageResponseType", propOrder = new string[] { "sender", "mandatee", "message", "messageInfo" })]
 	public class GetFullMessageResponse : ResponseType, Serializable.__Interface
 	{

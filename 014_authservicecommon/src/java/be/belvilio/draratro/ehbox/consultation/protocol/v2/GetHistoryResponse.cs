@@ -14,7 +14,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v2
 	[Implements(new string[] { "java.io.Serializable" })]
 	[XmlRootElement(name = "GetHistoryResponse")]
 	[Serializable]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "GetHistoryResponseType", propOrder = new string[] { "messageIds" })]
 	public class GetHistoryResponse : ResponseType, Serializable.__Interface
 	{

@@ -14,7 +14,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v2
 	[Implements(new string[] { "java.io.Serializable" })]
 	[XmlRootElement(name = "GetMessageAcknowledgmentsStatusRequest")]
 	[Serializable]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "GetMessageAcknowledgmentsStatusRequestType", propOrder = new string[] { "boxId", "messageId", "startIndex", "endIndex", "mandator" })]
 	public class GetMessageAcknowledgmentsStatusRequest : java.lang.Object, Serializable.__Interface
 	{

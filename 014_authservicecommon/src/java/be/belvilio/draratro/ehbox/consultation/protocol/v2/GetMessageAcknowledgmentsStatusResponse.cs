@@ -13,7 +13,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v2
 	[Implements(new string[] { "java.io.Serializable" })]
 	[XmlRootElement(name = "GetMessageAcknowledgmentsStatusResponse")]
 	[Serializable]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "GetMessageAcknowledgmentsStatusResponseType", propOrder = new string[] { "acknowledgmentsStatus" })]
 	public class GetMessageAcknowledgmentsStatusResponse : ResponseType, Serializable.__Interface
 	{

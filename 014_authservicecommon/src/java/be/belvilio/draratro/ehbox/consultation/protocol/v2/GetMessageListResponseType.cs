@@ -13,7 +13,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v2
 {
 	[Implements(new string[] { "java.io.Serializable" })]
 	[Serializable]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "GetMessageListResponseType", propOrder = new string[] { "source", "messages" })]
 	public class GetMessageListResponseType : ResponseType, Serializable.__Interface
 	{

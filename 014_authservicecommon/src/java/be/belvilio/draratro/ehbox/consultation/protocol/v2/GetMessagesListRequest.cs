@@ -14,7 +14,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v2
 	[Implements(new string[] { "java.io.Serializable" })]
 	[XmlRootElement(name = "GetMessagesListRequest")]
 	[Serializable]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "GetMessagesListRequestType", propOrder = new string[] { "boxId", "source", "startIndex", "endIndex", "mandator" })]
 	public class GetMessagesListRequest : java.lang.Object, Serializable.__Interface
 	{

@@ -14,7 +14,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v2
 {
 	[Implements(new string[] { "java.io.Serializable" })]
 	[Serializable]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "", propOrder = new string[] {
 		"messageId", "destination", "sender", "mandatee", "messageInfo", "contentInfo", "contentSpecification", "customMetas"
 	})]

@@ -26,7 +26,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 	/// 
 	/// </summary>
 	[Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(value:javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(value:javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name:"InternationalStringType", propOrder_Renamed:new string[]{"value"})]
 	[Implements(new string[]{"java.io.Serializable"})]
 	public class InternationalStringType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable

@@ -29,7 +29,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 	/// 
 	/// </summary>
 	[Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(value:javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(value:javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name:"", propOrder_Renamed:new string[]{"referenceXpath", "status"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(name:"ManifestResult")]
 	[Implements(new string[]{"java.io.Serializable"})]

@@ -10,7 +10,7 @@ using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.hubservices.core.v1
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "PatientIdType", PropOrder = new string[] { "ids" })]
 	[XmlRootElement(Name = "PatientIdType")]
 	[Implements(new string[] { "java.io.Serializable" })]

@@ -3,7 +3,7 @@
 namespace be.belvilio.draratro.etee.commons._1_0.etee
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "EteeResponseType", PropOrder = new string[]{"status", "errors"})]
 	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[]{typeof(global::be.belvilio.draratro.etee.kgss._1_0.protocol.GetNewKeyResponse), typeof(global::be.belvilio.draratro.etee.kgss._1_0.protocol.GetKeyResponse)})]
 	[global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]

@@ -3,7 +3,7 @@
 namespace be.belvilio.draratro.etee.commons._1_0.etee
 {
 	[global::System.Serializable]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "", PropOrder = new string[]{"code", "message"})]
 	[global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]
 	public class Status : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable

@@ -12,7 +12,7 @@ using ikvm.@internal;
 
 namespace oasis.names.tc.saml._1_0.assertion
 {
-	[XmlAccessorType(XmlAccessType.FIELD), XmlType(Name="ActionType", PropOrder=new string[]{"value"}), XmlRootElement(Name="Action"), Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD), XmlType(Name="ActionType", PropOrder=new string[]{"value"}), XmlRootElement(Name="Action"), Serializable]
 	public partial class Action : java.lang.Object, java.io.Serializable.__Interface, ISerializable
 	{
 		[XmlValue]

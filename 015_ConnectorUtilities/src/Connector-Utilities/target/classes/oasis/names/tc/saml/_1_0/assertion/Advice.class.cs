@@ -14,7 +14,7 @@ using ikvm.@internal;
 
 namespace oasis.names.tc.saml._1_0.assertion
 {
-	[XmlAccessorType(XmlAccessType.FIELD), XmlType(Name="AdviceType", PropOrder=new string[]{"assertionIDReferencesAndAssertionsAndAnies"}), XmlRootElement(Name="Advice"), Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD), XmlType(Name="AdviceType", PropOrder=new string[]{"assertionIDReferencesAndAssertionsAndAnies"}), XmlRootElement(Name="Advice"), Serializable]
 	public partial class Advice : java.lang.Object, java.io.Serializable.__Interface, ISerializable
 	{
 		[Signature("Ljava/util/List<Ljava/lang/Object;>;")]

@@ -5,7 +5,7 @@ using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlRootElement(name = "InsertOoORequest")]
 	[Serializable]
 	[Implements(new string[]{ "java.io.Serializable" })]

@@ -11,7 +11,7 @@ using java.lang;
 
 namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "", propOrder = new string[]{ "ooOId", "startDate", "endDate", "substitutes" })]
 	[Serializable]
 	[Implements(new string[]{ "java.io.Serializable" })]

@@ -13,7 +13,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
 {
 	[Serializable]
 	[Implements(new string[]{ "java.io.Serializable" })]
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "", propOrder = new string[]{ "recipient", "published", "received", "read" })]
 	public class Row : java.lang.Object, Serializable.__Interface, ISerializable
 	{

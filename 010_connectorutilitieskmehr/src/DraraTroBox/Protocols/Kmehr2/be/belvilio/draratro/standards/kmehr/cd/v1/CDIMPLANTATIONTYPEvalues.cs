@@ -419,7 +419,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			RESURFACINGPARTIALFEMCONDYLE = 19
 		}
 	}
-	[XmlAccessorType(XmlAccessType.Field)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "CD-INCAPACITY", PropOrder = new string[]
 	{
 		"value"
@@ -521,7 +521,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			this.GetObjectData(p0, p1);
 		}
 	}
-	[XmlAccessorType(XmlAccessType.Field)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(Name = "CD-INCAPACITYREASON", PropOrder = new string[]
 	{
 		"value"

@@ -1,7 +1,7 @@
 namespace be.belvilio.draratro.ehbox.consultation.protocol.v2
 {
 	[System.Serializable()]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "MessageRequestType", propOrder = new string[] { "boxId", "source", "messageId", "mandator" })]
 	[global::IKVM.Attributes.Implements("java.io.Serializable")]
 	public partial class MessageRequestType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable

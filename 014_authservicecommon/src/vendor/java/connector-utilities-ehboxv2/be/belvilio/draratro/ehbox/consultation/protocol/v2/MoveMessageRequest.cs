@@ -1,7 +1,7 @@
 namespace be.belvilio.draratro.ehbox.consultation.protocol.v2
 {
 	[System.Serializable()]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "MoveMessageRequestType", propOrder = new string[] { "boxId", "source", "destination", "messageIds", "mandator" })]
 	[global::javax.xml.bind.annotation.XmlRootElement(Name = "MoveMessageRequest")]
 	[global::IKVM.Attributes.Implements("java.io.Serializable")]

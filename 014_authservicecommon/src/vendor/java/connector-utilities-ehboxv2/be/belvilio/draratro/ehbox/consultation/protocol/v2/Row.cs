@@ -1,7 +1,7 @@
 namespace be.belvilio.draratro.ehbox.consultation.protocol.v2
 {
 	[System.Serializable()]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "", propOrder = new string[] { "recipient", "published", "received", "read" })]
 	[global::IKVM.Attributes.Implements("java.io.Serializable")]
 	public partial class Row : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable

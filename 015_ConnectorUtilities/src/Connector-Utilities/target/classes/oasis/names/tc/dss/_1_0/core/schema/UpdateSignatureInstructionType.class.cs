@@ -12,7 +12,7 @@ using ikvm.@internal;
 
 namespace oasis.names.tc.dss._1_0.core.schema
 {
-	[XmlAccessorType(XmlAccessType.FIELD), XmlType(Name="UpdateSignatureInstructionType"), XmlSeeAlso(new Type[]{typeof(TimeSignatureInstructionType)}), Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD), XmlType(Name="UpdateSignatureInstructionType"), XmlSeeAlso(new Type[]{typeof(TimeSignatureInstructionType)}), Serializable]
 	public partial class UpdateSignatureInstructionType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
 	{
 		[XmlAttribute(Name="Type"), XmlSchemaType(Name="anyURI")]

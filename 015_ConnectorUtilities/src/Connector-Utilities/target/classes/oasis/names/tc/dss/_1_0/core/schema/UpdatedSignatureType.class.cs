@@ -12,7 +12,7 @@ using ikvm.@internal;
 
 namespace oasis.names.tc.dss._1_0.core.schema
 {
-	[XmlAccessorType(XmlAccessType.FIELD), XmlType(Name="UpdatedSignatureType", PropOrder=new string[]{"signatureObject"}), Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD), XmlType(Name="UpdatedSignatureType", PropOrder=new string[]{"signatureObject"}), Serializable]
 	public partial class UpdatedSignatureType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
 	{
 		[XmlElement(Name="SignatureObject", Required=true)]

@@ -17,7 +17,7 @@ using ikvm.@internal;
 
 namespace oasis.names.tc.dss._1_0.core.schema
 {
-	[XmlAccessorType(XmlAccessType.FIELD), XmlType(Name="UseVerificationTimeType", PropOrder=new string[]{"any", "specificTime", "currentTime"}), Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD), XmlType(Name="UseVerificationTimeType", PropOrder=new string[]{"any", "specificTime", "currentTime"}), Serializable]
 	public partial class UseVerificationTimeType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
 	{
 		[XmlAnyElement(Lax=true)]

@@ -18,7 +18,7 @@ using ikvm.@internal;
 
 namespace oasis.names.tc.dss._1_0.core.schema
 {
-	[XmlAccessorType(XmlAccessType.FIELD), XmlType(Name="VerificationTimeInfoType", PropOrder=new string[]{"verificationTime", "additionalTimeInfos"}), XmlRootElement(Name="VerificationTimeInfo"), Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD), XmlType(Name="VerificationTimeInfoType", PropOrder=new string[]{"verificationTime", "additionalTimeInfos"}), XmlRootElement(Name="VerificationTimeInfo"), Serializable]
 	public partial class VerificationTimeInfo : java.lang.Object, java.io.Serializable.__Interface, ISerializable
 	{
 		[XmlElement(Name="VerificationTime", Required=true, Type=typeof(string)), XmlSchemaType(Name="dateTime"), XmlJavaTypeAdapter(typeof(Adapter1))]

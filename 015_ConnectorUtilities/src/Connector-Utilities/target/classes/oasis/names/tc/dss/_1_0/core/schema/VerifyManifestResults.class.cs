@@ -13,7 +13,7 @@ using ikvm.@internal;
 
 namespace oasis.names.tc.dss._1_0.core.schema
 {
-	[XmlAccessorType(XmlAccessType.FIELD), XmlType(Name="VerifyManifestResultsType", PropOrder=new string[]{"manifestResults"}), XmlRootElement(Name="VerifyManifestResults"), Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD), XmlType(Name="VerifyManifestResultsType", PropOrder=new string[]{"manifestResults"}), XmlRootElement(Name="VerifyManifestResults"), Serializable]
 	public partial class VerifyManifestResults : java.lang.Object, java.io.Serializable.__Interface, ISerializable
 	{
 		[Signature("Ljava/util/List<Loasis/names/tc/dss/_1_0/core/schema/ManifestResult;>;"), XmlElement(Name="ManifestResult", Required=true)]

@@ -11,7 +11,7 @@ using ikvm.@internal;
 
 namespace oasis.names.tc.dss._1_0.core.schema
 {
-	[XmlAccessorType(XmlAccessType.FIELD), XmlType(Name="", PropOrder=new string[]{"signatureObject"}), XmlRootElement(Name="VerifyRequest"), Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD), XmlType(Name="", PropOrder=new string[]{"signatureObject"}), XmlRootElement(Name="VerifyRequest"), Serializable]
 	public partial class VerifyRequest : RequestBaseType, java.io.Serializable.__Interface
 	{
 		[XmlElement(Name="SignatureObject")]

@@ -16,7 +16,7 @@ using Serializable = java.io.Serializable;
 namespace be.belvilio.draratro.standards.kmehr.schema.v1
 {
     [System.Serializable]
-    [XmlAccessorType(XmlAccessType.FIELD)]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
     [XmlType(Name = "contentType", PropOrder = new[]
                                                    {
                                                        "location",

@@ -11,7 +11,7 @@ using Serializable = java.io.Serializable;
 namespace be.belvilio.draratro.standards.kmehr.schema.v1
 {
     [System.Serializable]
-    [XmlAccessorType(XmlAccessType.FIELD)]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
     [XmlType(Name = "dateType")]
     [Implements(new[] {"java.io.Serializable"})]
     public class DateType : MomentType, Serializable.__Interface

@@ -11,7 +11,7 @@ using Serializable = java.io.Serializable;
 namespace be.belvilio.draratro.standards.kmehr.schema.v1
 {
     [System.Serializable]
-    [XmlAccessorType(XmlAccessType.FIELD)]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
     [XmlType(Name = "dayperiodType", PropOrder = new[] {"cd"})]
     [Implements(new[] {"java.io.Serializable"})]
     public class DayperiodType : Object, Serializable.__Interface, ISerializable

@@ -11,7 +11,7 @@ using Serializable = java.io.Serializable;
 namespace be.belvilio.draratro.standards.kmehr.schema.v1
 {
     [System.Serializable]
-    [XmlAccessorType(XmlAccessType.FIELD)]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
     [XmlType(Name = "", PropOrder = new[] {"quantity"})]
     [Implements(new[] {"java.io.Serializable"})]
     public class Denominator : Object, Serializable.__Interface, ISerializable
