@@ -8,7 +8,7 @@ using System;
 using System.Runtime.CompilerServices;
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Serializable]
 	[XmlType(Name = "AtmType", PropOrder = new string[] { "atmId", "name" })]
 	[XmlSeeAlso(new Type[] { typeof(AtmAndChildrenType) })]
@@ -45,7 +45,7 @@ namespace be.belvilio.draratro.samcivics.type.v1
 		[HideFromJava]
 		public static implicit operator Serializable(AtmType i)
 		{
-			return (Serializable)(object)i;
+			return Serializable.Cast(i);
 		}
 		[HideFromJava]
 		protected AtmType(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext j) : base(i, j)

@@ -8,7 +8,7 @@ using System;
 using System.Runtime.CompilerServices;
 namespace be.belvilio.draratro.samcivics.type.v1
 {
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Serializable]
 	[XmlType(Name = "excludedParagraphType", PropOrder = new string[] { "chapterName", "paragraphName", "identifierNum", "atmList" })]
 	public class ExcludedParagraphType : java.lang.Object, Serializable.__Interface, System.Runtime.Serialization.ISerializable
@@ -68,7 +68,7 @@ namespace be.belvilio.draratro.samcivics.type.v1
 		[HideFromJava]
 		public static implicit operator Serializable(ExcludedParagraphType i)
 		{
-			return (Serializable)(object)i;
+			return Serializable.Cast(i);
 		}
 		[HideFromJava]
 		[System.Security.SecurityCritical]
