@@ -126,7 +126,7 @@ namespace java.lang
 		protected Throwable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 		public virtual string getMessage() => Message;
 		/// <summary>IKVM's hook that fills in a stack trace before a throw; .NET fills it in itself.</summary>
-		public static void __n350b49d78442d68bfb57f494() { }
+		public static void __suppressFillInStackTrace() { }
 	}
 
 	public class Exception : Throwable

@@ -9,25 +9,19 @@ namespace java.io
 	[Serializable]
 	public struct Serializable
 	{
-		public object __n419d09ce27d40ccf8a2fb2a7;
-
-		/// <summary>The same held object under the other name the generated files give it.</summary>
-		public object ___0024real { get => __n419d09ce27d40ccf8a2fb2a7; set => __n419d09ce27d40ccf8a2fb2a7 = value; }
+		/// <summary>The object held; IKVM names this field __&lt;ref&gt;.</summary>
+		public object __ref;
 
 		public interface __Interface { }
 
 		public static Serializable Cast(object o)
 		{
 			Serializable s;
-			s.__n419d09ce27d40ccf8a2fb2a7 = o;
+			s.__ref = o;
 			return s;
 		}
 
-		// Other spellings of the ghost's one field that the decompiled parts use.
-		public Serializable(object o) { __n419d09ce27d40ccf8a2fb2a7 = o; }
-		public object __Instance { get => __n419d09ce27d40ccf8a2fb2a7; set => __n419d09ce27d40ccf8a2fb2a7 = value; }
-		public object __ref { get => __n419d09ce27d40ccf8a2fb2a7; set => __n419d09ce27d40ccf8a2fb2a7 = value; }
-		public object ExplicitSerializable { get => __n419d09ce27d40ccf8a2fb2a7; set => __n419d09ce27d40ccf8a2fb2a7 = value; }
+		public Serializable(object o) { __ref = o; }
 	}
 }
 

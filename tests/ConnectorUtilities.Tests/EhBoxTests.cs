@@ -74,7 +74,7 @@ namespace ConnectorUtilities.Tests
 			// A v3 consultation bean handed on as java.io.Serializable is held, not converted again and again.
 			var context3 = v3.createContentContextType();
 			java.io.Serializable heldContext = context3;
-			Assert.Same(context3, heldContext.__n419d09ce27d40ccf8a2fb2a7);
+			Assert.Same(context3, heldContext.__ref);
 
 			var v2 = new con2.ObjectFactory();
 			var request2 = v2.createMessageRequestType();

@@ -56,7 +56,7 @@ namespace ConnectorUtilities.Tests
             Assert.Null(readReimbursement.getPrice().getReimbBasePrice());
             Assert.Equal(Start, paragraph.getStartDate());
             java.io.Serializable heldAtm = atm;
-            Assert.Same(atm, heldAtm.__n419d09ce27d40ccf8a2fb2a7);
+            Assert.Same(atm, heldAtm.__ref);
         }
 
         [Fact]

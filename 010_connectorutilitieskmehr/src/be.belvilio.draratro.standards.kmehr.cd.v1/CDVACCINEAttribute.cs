@@ -126,7 +126,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         public static implicit operator Serializable(CDVACCINE v)
         {
             Serializable __result = default(Serializable);
-            __result.__Instance = v;
+            __result.__ref = v;
             return __result;
         }
 

@@ -97,7 +97,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		public static implicit operator Serializable(CDECG v)
 		{
 			Serializable result = default(Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = v;
+			result.__ref = v;
 			return result;
 		}
 

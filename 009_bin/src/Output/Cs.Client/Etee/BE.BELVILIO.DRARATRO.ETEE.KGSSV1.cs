@@ -118,7 +118,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol {
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(GetNewKeyRequestContent value) {
       global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.ExplicitSerializable = value;
+      serializable.__ref = value;
       return serializable;
     }
     
@@ -191,7 +191,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol {
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(GetNewKeyResponse value) {
       global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.ExplicitSerializable = value;
+      serializable.__ref = value;
       return serializable;
     }
     
@@ -271,7 +271,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol {
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(GetNewKeyResponseContent value) {
       global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.ExplicitSerializable = value;
+      serializable.__ref = value;
       return serializable;
     }
     
@@ -420,7 +420,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol {
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(SealedContentType value) {
       global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.ExplicitSerializable = value;
+      serializable.__ref = value;
       return serializable;
     }
     

@@ -73,7 +73,7 @@ namespace be.belvilio.draratro.etee.ra.aqdr._1_0.protocol {
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(EHActorQualitiesDataRequest value) {
       global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.ExplicitSerializable = value;
+      serializable.__ref = value;
       return serializable;
     }
     
@@ -195,7 +195,7 @@ namespace be.belvilio.draratro.etee.ra.aqdr._1_0.protocol {
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(EHActorQualitiesDataResponse value) {
       global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.ExplicitSerializable = value;
+      serializable.__ref = value;
       return serializable;
     }
     

@@ -429,7 +429,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
             }
 
             string s = v;
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.__suppressFillInStackTrace();
             throw new global::java.lang.IllegalArgumentException(s);
         }
 

@@ -121,7 +121,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         public static implicit operator Serializable(CDCONTENT v)
         {
             Serializable serializable;
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = v;
+            serializable.__ref = v;
             return serializable;
         }
 

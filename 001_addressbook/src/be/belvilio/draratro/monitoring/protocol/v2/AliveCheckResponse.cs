@@ -44,7 +44,7 @@ namespace be.belvilio.draratro.monitoring.protocol.v2
 		public static implicit operator global::java.io.Serializable(AliveCheckResponse a)
 		{
 			global::java.io.Serializable b;
-			b.__n419d09ce27d40ccf8a2fb2a7 = a;
+			b.__ref = a;
 			return b;
 		}
 

@@ -60,7 +60,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		public static implicit operator global::java.io.Serializable(Action a)
 		{
 			global::java.io.Serializable b;
-			b.__n419d09ce27d40ccf8a2fb2a7 = a;
+			b.__ref = a;
 			return b;
 		}
 

@@ -56,7 +56,7 @@ namespace be.belvilio.draratro.commons._1_0.core
         public static implicit operator global::java.io.Serializable(IdentifierType v)
         {
             global::java.io.Serializable __dummyCast;
-            __dummyCast.__n419d09ce27d40ccf8a2fb2a7 = v;
+            __dummyCast.__ref = v;
             return __dummyCast;
         }
         

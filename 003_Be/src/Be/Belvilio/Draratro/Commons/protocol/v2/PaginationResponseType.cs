@@ -43,7 +43,7 @@ namespace be.belvilio.draratro.commons.protocol.v2
         public static implicit operator global::java.io.Serializable(PaginationResponseType v)
         {
             global::java.io.Serializable __dummyCast;
-            __dummyCast.__n419d09ce27d40ccf8a2fb2a7 = v;
+            __dummyCast.__ref = v;
             return __dummyCast;
         }
         

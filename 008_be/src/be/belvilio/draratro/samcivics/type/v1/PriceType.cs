@@ -94,7 +94,7 @@ namespace be.belvilio.draratro.samcivics.type.v1
 		public static implicit operator java.io.Serializable(PriceType i)
 		{
 			java.io.Serializable serializable;
-			serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+			serializable.__ref = i;
 			return serializable;
 		}
 

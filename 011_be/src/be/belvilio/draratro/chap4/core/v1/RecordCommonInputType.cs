@@ -80,7 +80,7 @@ namespace be.belvilio.draratro.chap4.core.v1
         public static implicit operator java.io.Serializable(RecordCommonInputType l)
         {
             global::java.io.Serializable m = default(global::java.io.Serializable);
-            m.__n419d09ce27d40ccf8a2fb2a7 = l;
+            m.__ref = l;
             return m;
         }
         

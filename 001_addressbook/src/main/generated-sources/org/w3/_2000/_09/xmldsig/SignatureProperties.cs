@@ -52,7 +52,7 @@ namespace org.w3._2000._09.xmldsig
         public static implicit operator global::java.io.Serializable(SignatureProperties s)
         {
             global::java.io.Serializable value;
-            value.__n419d09ce27d40ccf8a2fb2a7 = s;
+            value.__ref = s;
             return value;
         }
 

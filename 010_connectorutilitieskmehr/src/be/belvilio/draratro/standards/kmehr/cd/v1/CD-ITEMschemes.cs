@@ -725,7 +725,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
                     return scheme;
                 }
             }
-            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            java.lang.Throwable.__suppressFillInStackTrace();
             throw new java.lang.IllegalArgumentException(v);
         }
         

@@ -46,7 +46,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1 {
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		public static implicit operator global::java.io.Serializable(Nominator l) {
 			global::java.io.Serializable s;
-			s.__n419d09ce27d40ccf8a2fb2a7 = l;
+			s.__ref = l;
 			return s;
 		}
 		

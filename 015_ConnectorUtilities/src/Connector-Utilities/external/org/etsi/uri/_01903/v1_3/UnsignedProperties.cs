@@ -71,7 +71,7 @@ namespace org.etsi.uri._01903.v1_3
 		public static implicit operator global::java.io.Serializable(UnsignedProperties g)
 		{
 			global::java.io.Serializable j;
-			j.__n419d09ce27d40ccf8a2fb2a7 = g;
+			j.__ref = g;
 			return j;
 		}
 		

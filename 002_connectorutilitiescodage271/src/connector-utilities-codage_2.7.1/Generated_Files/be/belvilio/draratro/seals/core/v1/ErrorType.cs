@@ -45,7 +45,7 @@ namespace be.belvilio.draratro.seals.core.v1
 		public static implicit operator global::java.io.Serializable(ErrorType e)
 		{
 			global::java.io.Serializable t;
-			t.__n419d09ce27d40ccf8a2fb2a7 = (global::java.lang.Object)e;
+			t.__ref = (global::java.lang.Object)e;
 			return t;
 		}
 

@@ -44,7 +44,7 @@ namespace be.belvilio.draratro.seals.protocol.v1
 		public static implicit operator global::java.io.Serializable(DecodeResponse e)
 		{
 			global::java.io.Serializable t;
-			t.__n419d09ce27d40ccf8a2fb2a7 = e;
+			t.__ref = e;
 			return t;
 		}
 

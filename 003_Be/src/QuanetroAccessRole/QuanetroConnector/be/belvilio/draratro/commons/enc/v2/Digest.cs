@@ -69,7 +69,7 @@ namespace be.belvilio.draratro.commons.enc.v2
         public static implicit operator global::java.io.Serializable(Digest v)
         {
             global::java.io.Serializable __dummy = default(global::java.io.Serializable);
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = v;
+            __dummy.__ref = v;
             return __dummy;
         }
 

@@ -78,6 +78,6 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		
 		/// <exclude/>
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::oasis.names.tc.dss._1_0.core.schema.Schemas _dummy) { java.io.Serializable __dummy; __dummy.__n419d09ce27d40ccf8a2fb2a7 = _dummy; return __dummy; }
+		public static implicit operator global::java.io.Serializable(global::oasis.names.tc.dss._1_0.core.schema.Schemas _dummy) { java.io.Serializable __dummy; __dummy.__ref = _dummy; return __dummy; }
 	}
 }

@@ -40,7 +40,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         public static implicit operator Serializable(PeriodicityType l)
         {
             Serializable result;
-            result.__n419d09ce27d40ccf8a2fb2a7 = l;
+            result.__ref = l;
             return result;
         }
 

@@ -109,7 +109,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		public static implicit operator Serializable(CDIMPLANTATIONDEVICE device)
 		{
 			Serializable serializable;
-			serializable.__n419d09ce27d40ccf8a2fb2a7 = device;
+			serializable.__ref = device;
 			return serializable;
 		}
 

@@ -25,7 +25,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 		public static implicit operator java.io.Serializable(Action obj)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7=obj;
+			result.__ref=obj;
 			return result;
 		}
 

@@ -30,7 +30,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 		public static implicit operator global::java.io.Serializable(ConditionAbstractType value)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.___0024real = value;
+			result.__ref = value;
 			return result;
 		}
 

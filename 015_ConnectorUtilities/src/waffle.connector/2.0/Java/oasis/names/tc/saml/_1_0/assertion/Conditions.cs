@@ -78,7 +78,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 		public static implicit operator global::java.io.Serializable(Conditions value)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.___0024real = value;
+			result.__ref = value;
 			return result;
 		}
 

@@ -46,7 +46,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 		public static implicit operator global::java.io.Serializable(Evidence value)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.___0024real = value;
+			result.__ref = value;
 			return result;
 		}
 

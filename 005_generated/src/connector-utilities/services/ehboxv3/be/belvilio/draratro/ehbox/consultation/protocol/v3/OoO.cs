@@ -86,7 +86,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
 		public static implicit operator Serializable(OoO h)
 		{
 			Serializable i;
-			i.__n419d09ce27d40ccf8a2fb2a7 = h;
+			i.__ref = h;
 			return i;
 		}
 

@@ -89,7 +89,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         [global::IKVM.Attributes.HideFromJava()]
         public static implicit operator global::java.io.Serializable(CDLIFECYCLE val) {
             global::java.io.Serializable result = new global::java.io.Serializable();
-            result.__n419d09ce27d40ccf8a2fb2a7 = val;
+            result.__ref = val;
             return result;
         }
     }

@@ -31,7 +31,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		public static implicit operator java.io.Serializable(VerificationTimeInfo obj)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7=obj;
+			result.__ref=obj;
 			return result;
 		}
 

@@ -21,7 +21,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		public static implicit operator java.io.Serializable(VerifyRequest obj)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7=obj;
+			result.__ref=obj;
 			return result;
 		}
 

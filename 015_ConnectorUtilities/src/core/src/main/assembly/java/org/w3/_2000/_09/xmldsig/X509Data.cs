@@ -203,7 +203,7 @@ namespace org.w3._2000._09.xmldsig
 		public static implicit operator java.io.Serializable(X509Data x)
 		{
 			java.io.Serializable serializableFromX509Data = default(java.io.Serializable);
-			serializableFromX509Data.__n419d09ce27d40ccf8a2fb2a7 = (object)x;
+			serializableFromX509Data.__ref = (object)x;
 			return serializableFromX509Data;
 		}
 

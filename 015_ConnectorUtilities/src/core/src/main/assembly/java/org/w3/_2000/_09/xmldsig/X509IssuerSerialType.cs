@@ -95,7 +95,7 @@ namespace org.w3._2000._09.xmldsig
 		public static implicit operator java.io.Serializable(X509IssuerSerialType x)
 		{
 			java.io.Serializable serializableFromX509IssuerSerialType = default(java.io.Serializable);
-			serializableFromX509IssuerSerialType.__n419d09ce27d40ccf8a2fb2a7 = (object)x;
+			serializableFromX509IssuerSerialType.__ref = (object)x;
 			return serializableFromX509IssuerSerialType;
 		}
 

@@ -108,7 +108,7 @@ namespace org.w3._2005._05.xmlmime
 		public static implicit operator java.io.Serializable(HexBinary x)
 		{
 			java.io.Serializable serializable = default(java.io.Serializable);
-			serializable.__n419d09ce27d40ccf8a2fb2a7 = (object)x;
+			serializable.__ref = (object)x;
 			return serializable;
 		}
 

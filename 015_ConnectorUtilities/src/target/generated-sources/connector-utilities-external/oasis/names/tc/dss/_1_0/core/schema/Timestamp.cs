@@ -58,7 +58,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		public static implicit operator global::java.io.Serializable(Timestamp g)
 		{
 			global::java.io.Serializable j;
-			j.__n419d09ce27d40ccf8a2fb2a7 = g;
+			j.__ref = g;
 			return j;
 		}
 

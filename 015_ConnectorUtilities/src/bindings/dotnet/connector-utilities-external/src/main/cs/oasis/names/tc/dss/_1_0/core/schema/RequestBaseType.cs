@@ -91,7 +91,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		public static implicit operator global::java.io.Serializable(RequestBaseType f)
 		{
             global::java.io.Serializable result=default(global::java.io.Serializable);
-            result.__n419d09ce27d40ccf8a2fb2a7=f;
+            result.__ref=f;
             return result;
 		}
 		

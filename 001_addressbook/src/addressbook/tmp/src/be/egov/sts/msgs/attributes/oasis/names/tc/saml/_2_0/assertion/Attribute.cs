@@ -122,7 +122,7 @@ namespace oasis.names.tc.saml._2_0.assertion
         public static implicit operator Serializable(Attribute value)
         {
             Serializable serializable;
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = value;
+            serializable.__ref = value;
             return serializable;
         }
     }

@@ -55,7 +55,7 @@ namespace oasis.names.tc.saml._2_0.assertion
         public static implicit operator Serializable(AudienceRestriction value)
         {
             Serializable serializable;
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = value;
+            serializable.__ref = value;
             return serializable;
         }
     }
