@@ -93,16 +93,6 @@ namespace ikvm.@internal
 	}
 }
 
-namespace IKVM.Internal
-{
-	/// <summary>The same bean-state copy, under the namespace some decompiled files name.</summary>
-	public static class Serialization
-	{
-		public static void writeObject(object o, SerializationInfo info) => ikvm.@internal.Serialization.writeObject(o, info);
-		public static void readObject(object o, SerializationInfo info) => ikvm.@internal.Serialization.readObject(o, info);
-	}
-}
-
 namespace ikvm.runtime
 {
 	public static class Util

@@ -53,7 +53,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		[SecurityCritical]
 		protected virtual void GetObjectData(SerializationInfo l, StreamingContext s)
 		{
-			IKVM.Internal.Serialization.writeObject(this, l);
+			ikvm.@internal.Serialization.writeObject(this, l);
 		}
 
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
@@ -64,7 +64,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		[HideFromJava]
 		protected MemberinsuranceType(SerializationInfo l, StreamingContext s)
 		{
-			IKVM.Internal.Serialization.readObject(this, l);
+			ikvm.@internal.Serialization.readObject(this, l);
 		}
 	}
 }
