@@ -33,7 +33,7 @@ namespace be.belvilio.draratro.etee.crypto.utils
 		{
 			try
 			{
-				return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getKeyStore((global::java.io.InputStream)null, privateKeyStoreType, (char[])null);
+				return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getKeyStore((global::java.io.InputStream)null, privateKeyStoreType, null);
 			}
 			catch (global::java.lang.Exception exception)
 			{
@@ -48,7 +48,7 @@ namespace be.belvilio.draratro.etee.crypto.utils
 				global::java.io.FileInputStream fis = new global::java.io.FileInputStream(new global::java.io.File(keystorePath));
 				try
 				{
-					return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getKeyStore((global::java.io.InputStream)fis, keystoreType, keystorePassword);
+					return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getKeyStore(fis, keystoreType, keystorePassword);
 				}
 				finally
 				{
@@ -95,7 +95,7 @@ namespace be.belvilio.draratro.etee.crypto.utils
 				global::java.io.FileInputStream fis = new global::java.io.FileInputStream(privateKeyStoreFile);
 				try
 				{
-					return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getKeyStore((global::java.io.InputStream)fis, privateKeyStoreType, privateKeyStorePassword);
+					return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getKeyStore(fis, privateKeyStoreType, privateKeyStorePassword);
 				}
 				finally
 				{
@@ -161,8 +161,7 @@ namespace be.belvilio.draratro.etee.crypto.utils
 		{
 			try
 			{
-				global::java.security.PrivateKey privatekey = (global::java.security.PrivateKey)privateKeyStore.getKey(privateKeyAlias, privateKeyPassword);
-				return privatekey;
+				return (global::java.security.PrivateKey)privateKeyStore.getKey(privateKeyAlias, privateKeyPassword);
 			}
 			catch (global::java.security.NoSuchAlgorithmException exception)
 			{
@@ -188,7 +187,7 @@ namespace be.belvilio.draratro.etee.crypto.utils
 
 		public static global::java.security.cert.X509Certificate getCertificate(global::java.io.File certificateFile)
 		{
-			return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getCertificate((global::java.io.InputStream)new global::java.io.FileInputStream(certificateFile));
+			return global::be.belvilio.draratro.etee.crypto.utils.KeyManager.getCertificate(new global::java.io.FileInputStream(certificateFile));
 		}
 
 		public static global::java.security.cert.X509Certificate getCertificate(global::java.io.InputStream certificateInputstream)
