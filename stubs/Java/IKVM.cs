@@ -53,13 +53,7 @@ namespace IKVM.Attributes
 	public sealed class HideFromJavaAttribute : Attribute { }
 }
 
-namespace IKVM.Runtime
-{
-	public static class GhostTag
-	{
-		public static T Wrap<T>(object o) where T : struct => (T)typeof(T).GetMethod("Cast").Invoke(null, new[] { o });
-	}
-}
+namespace IKVM.Runtime { }
 
 namespace ikvm.@internal
 {

@@ -34,7 +34,7 @@ namespace org.w3._2001._04.xmlenc
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(TransformsType l)
 		{
-			return global::IKVM.Runtime.GhostTag.Wrap<global::java.io.Serializable>(l);
+			return global::java.io.Serializable.Cast(l);
 		}
 		#endif
 		#if !COMPACT_FRAMEWORK
