@@ -54,9 +54,7 @@ namespace org.etsi.uri._01903.v1_3
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(SPUserNotice g)
 		{
-			global::java.io.Serializable j;
-			j.__ref = g;
-			return j;
+			return global::java.io.Serializable.Cast(g);
 		}
 		
 		[global::System.Security.SecurityCritical]

@@ -87,9 +87,7 @@ namespace org.w3._2000._09.xmldsig
         [global::IKVM.Attributes.HideFromJava]
         public static implicit operator global::java.io.Serializable(Signature s)
         {
-            global::java.io.Serializable value;
-            value.__ref = s;
-            return value;
+            return global::java.io.Serializable.Cast(s);
         }
 
         [global::System.Security.SecurityCritical]

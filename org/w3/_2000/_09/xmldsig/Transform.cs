@@ -88,8 +88,7 @@ namespace org.w3._2000._09.xmldsig
         [global::IKVM.Attributes.HideFromJava()]
         public static implicit operator global::java.io.Serializable(Transform value)
         {
-            global::java.io.Serializable ifaceobj = global::java.io.Serializable.Cast(value);
-            return ifaceobj;
+            return global::java.io.Serializable.Cast(value);
         }
 
     }

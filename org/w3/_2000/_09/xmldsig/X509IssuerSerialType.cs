@@ -94,9 +94,7 @@ namespace org.w3._2000._09.xmldsig
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(X509IssuerSerialType x)
 		{
-			java.io.Serializable serializableFromX509IssuerSerialType = default(java.io.Serializable);
-			serializableFromX509IssuerSerialType.__ref = (object)x;
-			return serializableFromX509IssuerSerialType;
+			return java.io.Serializable.Cast(x);
 		}
 
 		[HideFromJava]

@@ -88,9 +88,7 @@ namespace org.w3._2005._05.xmlmime
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(Base64Binary x)
 		{
-			java.io.Serializable serializable = default(java.io.Serializable);
-			serializable.__ref = (object)x;
-			return serializable;
+			return java.io.Serializable.Cast(x);
 		}
 
 		[HideFromJava]

@@ -109,9 +109,7 @@ namespace be.belvilio.draratro.chap4.core.v1
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(RecordCommonOutputType l)
         {
-            global::java.io.Serializable m = default(global::java.io.Serializable);
-            m.__ref = l;
-            return m;
+            return global::java.io.Serializable.Cast(l);
         }
         
         [global::System.Security.SecurityCritical()]

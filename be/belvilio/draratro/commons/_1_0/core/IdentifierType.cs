@@ -55,9 +55,7 @@ namespace be.belvilio.draratro.commons._1_0.core
         [global::IKVM.Attributes.HideFromJava]
         public static implicit operator global::java.io.Serializable(IdentifierType v)
         {
-            global::java.io.Serializable __dummyCast;
-            __dummyCast.__ref = v;
-            return __dummyCast;
+            return global::java.io.Serializable.Cast(v);
         }
         
         [global::System.Security.SecurityCritical]

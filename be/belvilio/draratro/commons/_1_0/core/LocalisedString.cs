@@ -42,9 +42,7 @@ namespace be.belvilio.draratro.commons._1_0.core
         [global::IKVM.Attributes.HideFromJava]
         public static implicit operator global::java.io.Serializable(LocalisedString v)
         {
-            global::java.io.Serializable __dummyCast;
-            __dummyCast.__ref = v;
-            return __dummyCast;
+            return global::java.io.Serializable.Cast(v);
         }
         
         [global::System.Security.SecurityCritical]

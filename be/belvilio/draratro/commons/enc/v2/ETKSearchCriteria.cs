@@ -76,9 +76,7 @@ namespace be.belvilio.draratro.commons.enc.v2
         [global::IKVM.Attributes.HideFromJava]
         public static implicit operator global::java.io.Serializable(ETKSearchCriteria v)
         {
-            global::java.io.Serializable __dummy = default(global::java.io.Serializable);
-            __dummy.__ref = v;
-            return __dummy;
+            return global::java.io.Serializable.Cast(v);
         }
 
         [global::System.Security.SecurityCritical]

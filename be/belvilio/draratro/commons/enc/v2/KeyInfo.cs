@@ -65,8 +65,7 @@ namespace be.belvilio.draratro.commons.enc.v2
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(KeyInfo v)
 		{
-			global::java.io.Serializable result = global::java.io.Serializable.Cast((global::System.Object)v);
-			return result;
+			return global::java.io.Serializable.Cast(v);
 		}
 
 		[SecurityCritical]

@@ -52,8 +52,7 @@ namespace be.belvilio.draratro.commons.protocol.v1
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(ResponseType v)
 		{
-			global::java.io.Serializable result = global::java.io.Serializable.Cast((global::System.Object)v);
-			return result;
+			return global::java.io.Serializable.Cast(v);
 		}
 
 		[SecurityCritical]

@@ -52,8 +52,7 @@ namespace be.belvilio.draratro.commons.protocol.v2
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(AuthorPaginationRequestType v)
 		{
-			global::java.io.Serializable result = global::java.io.Serializable.Cast((global::System.Object)v);
-			return result;
+			return global::java.io.Serializable.Cast(v);
 		}
 
 		[HideFromJava]

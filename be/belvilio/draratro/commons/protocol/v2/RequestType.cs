@@ -48,9 +48,7 @@ namespace be.belvilio.draratro.commons.protocol.v2
         [global::IKVM.Attributes.HideFromJava]
         public static implicit operator global::java.io.Serializable(RequestType v)
         {
-            global::java.io.Serializable __dummyCast;
-            __dummyCast.__ref = v;
-            return __dummyCast;
+            return global::java.io.Serializable.Cast(v);
         }
         
         [global::System.Security.SecurityCritical]

@@ -61,9 +61,7 @@ namespace be.belvilio.draratro.commons.protocol.v2
         [global::IKVM.Attributes.HideFromJava]
         public static implicit operator global::java.io.Serializable(ResponseType v)
         {
-            global::java.io.Serializable __dummyCast;
-            __dummyCast.__ref = v;
-            return __dummyCast;
+            return global::java.io.Serializable.Cast(v);
         }
         
         [global::System.Security.SecurityCritical]

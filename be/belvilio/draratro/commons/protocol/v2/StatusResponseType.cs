@@ -30,9 +30,7 @@ namespace be.belvilio.draratro.commons.protocol.v2
         [global::IKVM.Attributes.HideFromJava]
         public static implicit operator global::java.io.Serializable(StatusResponseType v)
         {
-            global::java.io.Serializable __dummyCast;
-            __dummyCast.__ref = v;
-            return __dummyCast;
+            return global::java.io.Serializable.Cast(v);
         }
         
         [global::IKVM.Attributes.HideFromJava]

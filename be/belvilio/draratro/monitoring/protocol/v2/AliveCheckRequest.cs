@@ -25,9 +25,7 @@ namespace be.belvilio.draratro.monitoring.protocol.v2
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(AliveCheckRequest a)
 		{
-			global::java.io.Serializable b;
-			b.__ref = a;
-			return b;
+			return global::java.io.Serializable.Cast(a);
 		}
 
 		[HideFromJava]

@@ -46,9 +46,7 @@ namespace be.belvilio.draratro.samcivics.type.v1
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(ProfessionaleCodeType i)
 		{
-			java.io.Serializable serializable;
-			serializable.__ref = i;
-			return serializable;
+			return java.io.Serializable.Cast(i);
 		}
 
 		[HideFromJava]

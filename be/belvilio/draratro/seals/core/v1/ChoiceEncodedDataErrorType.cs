@@ -34,9 +34,7 @@ namespace be.belvilio.draratro.seals.core.v1
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(ChoiceEncodedDataErrorType e)
 		{
-			global::java.io.Serializable t;
-			t.__ref = (global::java.lang.Object)e;
-			return t;
+			return global::java.io.Serializable.Cast(e);
 		}
 
 		[global::System.Security.SecurityCritical]

@@ -43,9 +43,7 @@ namespace be.belvilio.draratro.seals.protocol.v1
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(DecodeRequest e)
 		{
-			global::java.io.Serializable t;
-			t.__ref = e;
-			return t;
+			return global::java.io.Serializable.Cast(e);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

@@ -96,8 +96,7 @@ namespace be.belvilio.draratro.timestamping.protocol.v2
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.timestamping.protocol.v2.ErrorType errorType)
 		{
-			global::java.io.Serializable result = global::java.io.Serializable.Cast(errorType);
-			return result;
+			return global::java.io.Serializable.Cast(errorType);
 		}
 		
 		[global::System.Security.SecurityCritical]

@@ -94,8 +94,7 @@ namespace be.belvilio.draratro.timestamping.protocol.v2
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.timestamping.protocol.v2.JournalEntryType journalEntryType)
 		{
-			global::java.io.Serializable result = global::java.io.Serializable.Cast(journalEntryType);
-			return result;
+			return global::java.io.Serializable.Cast(journalEntryType);
 		}
 		
 		[global::System.Security.SecurityCritical]

@@ -92,8 +92,7 @@ namespace be.belvilio.draratro.timestamping.protocol.v2
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.timestamping.protocol.v2.PeriodType periodType)
 		{
-			global::java.io.Serializable result = global::java.io.Serializable.Cast(periodType);
-			return result;
+			return global::java.io.Serializable.Cast(periodType);
 		}
 		
 		[global::System.Security.SecurityCritical]

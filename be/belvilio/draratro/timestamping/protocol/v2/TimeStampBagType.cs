@@ -128,8 +128,7 @@ namespace be.belvilio.draratro.timestamping.protocol.v2
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.timestamping.protocol.v2.TimeStampBagType timeStampBagType)
 		{
-			global::java.io.Serializable result = global::java.io.Serializable.Cast(timeStampBagType);
-			return result;
+			return global::java.io.Serializable.Cast(timeStampBagType);
 		}
 		
 		[global::System.Security.SecurityCritical]

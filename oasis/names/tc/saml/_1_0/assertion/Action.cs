@@ -24,9 +24,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(Action obj)
 		{
-			java.io.Serializable result;
-			result.__ref=obj;
-			return result;
+			return java.io.Serializable.Cast(obj);
 		}
 
 		[LineNumberTable(45)]

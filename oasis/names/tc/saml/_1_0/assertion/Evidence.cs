@@ -45,9 +45,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(Evidence value)
 		{
-			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.__ref = value;
-			return result;
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		[HideFromJava]

@@ -59,9 +59,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(Action a)
 		{
-			global::java.io.Serializable b;
-			b.__ref = a;
-			return b;
+			return global::java.io.Serializable.Cast(a);
 		}
 
 		[SecurityCritical]

@@ -121,9 +121,7 @@ namespace oasis.names.tc.saml._2_0.assertion
         [HideFromJava]
         public static implicit operator Serializable(Attribute value)
         {
-            Serializable serializable;
-            serializable.__ref = value;
-            return serializable;
+            return Serializable.Cast(value);
         }
     }
 }

@@ -72,9 +72,7 @@ namespace oasis.names.tc.saml._2_0.assertion
         [HideFromJava]
         public static implicit operator Serializable(AttributeStatementType value)
         {
-            Serializable serializable;
-            serializable.__ref = value;
-            return serializable;
+            return Serializable.Cast(value);
         }
     }
 }

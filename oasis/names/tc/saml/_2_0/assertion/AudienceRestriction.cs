@@ -54,9 +54,7 @@ namespace oasis.names.tc.saml._2_0.assertion
         [HideFromJava]
         public static implicit operator Serializable(AudienceRestriction value)
         {
-            Serializable serializable;
-            serializable.__ref = value;
-            return serializable;
+            return Serializable.Cast(value);
         }
     }
 }

@@ -94,9 +94,7 @@ namespace oasis.names.tc.saml._2_0.assertion
         [HideFromJava]
         public static implicit operator Serializable(AuthzDecisionStatement value)
         {
-            Serializable serializable;
-            serializable.__ref = value;
-            return serializable;
+            return Serializable.Cast(value);
         }
     }
 }

@@ -77,9 +77,7 @@ namespace oasis.names.tc.saml._2_0.assertion
         [HideFromJava]
         public static implicit operator Serializable(BaseID value)
         {
-            Serializable serializable;
-            serializable.__ref = value;
-            return serializable;
+            return Serializable.Cast(value);
         }
     }
 }

@@ -85,9 +85,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
 		[HideFromJava]
 		public static implicit operator Serializable(OoO h)
 		{
-			Serializable i;
-			i.__ref = h;
-			return i;
+			return Serializable.Cast(h);
 		}
 
 		[HideFromJava]

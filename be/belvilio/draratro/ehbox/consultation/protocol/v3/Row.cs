@@ -86,9 +86,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
 		[HideFromJava]
 		public static implicit operator Serializable(Row h)
 		{
-			Serializable i;
-			i.__ref = h;
-			return i;
+			return Serializable.Cast(h);
 		}
 
 		[System.Security.SecurityCritical]

@@ -117,9 +117,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol {
     
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(GetNewKeyRequestContent value) {
-      global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.__ref = value;
-      return serializable;
+      return global::java.io.Serializable.Cast(value);
     }
     
     [global::System.Security.SecurityCritical()]
@@ -190,9 +188,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol {
     
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(GetNewKeyResponse value) {
-      global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.__ref = value;
-      return serializable;
+      return global::java.io.Serializable.Cast(value);
     }
     
     [global::IKVM.Attributes.HideFromJavaAttribute()]
@@ -270,9 +266,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol {
     
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(GetNewKeyResponseContent value) {
-      global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.__ref = value;
-      return serializable;
+      return global::java.io.Serializable.Cast(value);
     }
     
     [global::System.Security.SecurityCritical()]
@@ -419,9 +413,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol {
     
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(SealedContentType value) {
-      global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.__ref = value;
-      return serializable;
+      return global::java.io.Serializable.Cast(value);
     }
     
     [global::System.Security.SecurityCritical()]

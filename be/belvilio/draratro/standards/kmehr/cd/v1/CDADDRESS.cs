@@ -111,9 +111,7 @@ public class CDADDRESS : global::java.lang.Object, global::java.io.Serializable.
 	[HideFromJava]
 	public static implicit operator global::java.io.Serializable(CDADDRESS v)
 	{
-		global::java.io.Serializable wrapper = default;
-		wrapper.__ref = v;
-		return wrapper;
+		return global::java.io.Serializable.Cast(v);
 	}
 
 	[global::System.Security.SecurityCritical]

@@ -105,9 +105,7 @@ public class CDADMINISTRATIONUNIT : global::java.lang.Object, global::java.io.Se
 	[HideFromJava]
 	public static implicit operator global::java.io.Serializable(CDADMINISTRATIONUNIT v)
 	{
-		global::java.io.Serializable wrapper = default;
-		wrapper.__ref = v;
-		return wrapper;
+		return global::java.io.Serializable.Cast(v);
 	}
 
 	[global::System.Security.SecurityCritical]

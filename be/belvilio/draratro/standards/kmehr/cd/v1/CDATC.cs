@@ -105,9 +105,7 @@ public class CDATC : global::java.lang.Object, global::java.io.Serializable.__In
 	[HideFromJava]
 	public static implicit operator global::java.io.Serializable(CDATC v)
 	{
-		global::java.io.Serializable wrapper = default;
-		wrapper.__ref = v;
-		return wrapper;
+		return global::java.io.Serializable.Cast(v);
 	}
 
 	[global::System.Security.SecurityCritical]

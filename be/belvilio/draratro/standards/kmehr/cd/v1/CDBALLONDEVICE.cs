@@ -115,9 +115,7 @@ public class CDBALLONDEVICE : global::java.lang.Object, global::java.io.Serializ
 	[HideFromJava]
 	public static implicit operator global::java.io.Serializable(CDBALLONDEVICE v)
 	{
-		global::java.io.Serializable wrapper = default;
-		wrapper.__ref = v;
-		return wrapper;
+		return global::java.io.Serializable.Cast(v);
 	}
 
 	[global::System.Security.SecurityCritical]

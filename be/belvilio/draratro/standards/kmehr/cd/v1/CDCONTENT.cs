@@ -120,9 +120,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         [HideFromJava]
         public static implicit operator Serializable(CDCONTENT v)
         {
-            Serializable serializable;
-            serializable.__ref = v;
-            return serializable;
+            return Serializable.Cast(v);
         }
 
         [System.Security.SecurityCritical]

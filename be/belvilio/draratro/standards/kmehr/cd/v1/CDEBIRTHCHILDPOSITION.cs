@@ -102,8 +102,7 @@ l = value;
 		[HideFromJava]
 public static implicit operator java.io.Serializable(CDEBIRTHCHILDPOSITION obj)
 {
-java.io.Serializable result = java.io.Serializable.Cast(obj);
-return result;
+return java.io.Serializable.Cast(obj);
 }
 
 		[HideFromJava]

@@ -96,9 +96,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[HideFromJava]
 		public static implicit operator Serializable(CDEMERGENCYEVALUATION v)
 		{
-			Serializable result = default(Serializable);
-			result.__ref = v;
-			return result;
+			return Serializable.Cast(v);
 		}
 
 		[HideFromJava]

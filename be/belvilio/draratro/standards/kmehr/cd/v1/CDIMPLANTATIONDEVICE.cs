@@ -108,9 +108,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator Serializable(CDIMPLANTATIONDEVICE device)
 		{
-			Serializable serializable;
-			serializable.__ref = device;
-			return serializable;
+			return Serializable.Cast(device);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

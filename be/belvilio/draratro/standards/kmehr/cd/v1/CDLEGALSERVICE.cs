@@ -88,9 +88,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         
         [global::IKVM.Attributes.HideFromJava()]
         public static implicit operator global::java.io.Serializable(CDLEGALSERVICE val) {
-            global::java.io.Serializable result = new global::java.io.Serializable();
-            result.__ref = val;
-            return result;
+            return global::java.io.Serializable.Cast(val);
         }
     }
 }

@@ -125,9 +125,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         [HideFromJava]
         public static implicit operator Serializable(CDVACCINE v)
         {
-            Serializable __result = default(Serializable);
-            __result.__ref = v;
-            return __result;
+            return Serializable.Cast(v);
         }
 
         [SecurityCritical]

@@ -95,9 +95,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(EMPTY value)
 		{
-			global::java.io.Serializable _value = default(global::java.io.Serializable);
-			_value = global::java.io.Serializable.Cast(value);
-			return _value;
+			return global::java.io.Serializable.Cast(value);
 		}
 		
 		[global::System.Security.SecurityCritical]

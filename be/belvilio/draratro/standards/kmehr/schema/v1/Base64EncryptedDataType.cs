@@ -45,9 +45,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.standards.kmehr.schema.v1.Base64EncryptedDataType l)
 		{
-			global::java.io.Serializable s;
-			s.__ref = l;
-			return s;
+			return global::java.io.Serializable.Cast(l);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

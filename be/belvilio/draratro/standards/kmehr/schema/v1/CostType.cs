@@ -46,9 +46,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         [HideFromJava]
         public static implicit operator Serializable(CostType l)
         {
-            Serializable s;
-            s.__ref = l;
-            return s;
+            return Serializable.Cast(l);
         }
 
         [HideFromJava]

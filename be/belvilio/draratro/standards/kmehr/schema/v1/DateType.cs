@@ -24,9 +24,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         [HideFromJava]
         public static implicit operator Serializable(DateType l)
         {
-            Serializable s;
-            s.__ref = l;
-            return s;
+            return Serializable.Cast(l);
         }
 
         [HideFromJava]

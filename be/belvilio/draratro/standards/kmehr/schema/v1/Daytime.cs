@@ -49,9 +49,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         [HideFromJava]
         public static implicit operator Serializable(Daytime l)
         {
-            Serializable s;
-            s.__ref = l;
-            return s;
+            return Serializable.Cast(l);
         }
 
         [HideFromJava]

@@ -35,9 +35,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         [HideFromJava]
         public static implicit operator Serializable(Denominator l)
         {
-            Serializable s;
-            s.__ref = l;
-            return s;
+            return Serializable.Cast(l);
         }
 
         [HideFromJava]

@@ -119,9 +119,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         [HideFromJava]
         public static implicit operator Serializable(Kmehrmessage l)
         {
-            Serializable result = default;
-            result.__ref = l;
-            return result;
+            return Serializable.Cast(l);
         }
 
         [HideFromJava]

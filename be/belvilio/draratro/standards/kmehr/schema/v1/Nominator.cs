@@ -45,9 +45,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1 {
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		public static implicit operator global::java.io.Serializable(Nominator l) {
-			global::java.io.Serializable s;
-			s.__ref = l;
-			return s;
+			return global::java.io.Serializable.Cast(l);
 		}
 		
 		private const long serialVersionUID = 1;

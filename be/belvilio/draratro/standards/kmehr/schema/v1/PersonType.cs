@@ -254,9 +254,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         [HideFromJava]
         public static implicit operator Serializable(PersonType l)
         {
-            Serializable result;
-            result.__ref = l;
-            return result;
+            return Serializable.Cast(l);
         }
 
         [HideFromJava]

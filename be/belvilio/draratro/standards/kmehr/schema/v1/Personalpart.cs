@@ -79,9 +79,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         [HideFromJava]
         public static implicit operator Serializable(Personalpart l)
         {
-            Serializable result;
-            result.__ref = l;
-            return result;
+            return Serializable.Cast(l);
         }
 
         [HideFromJava]

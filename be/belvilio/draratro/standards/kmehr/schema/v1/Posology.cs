@@ -83,9 +83,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         [HideFromJava]
         public static implicit operator Serializable(Posology l)
         {
-            Serializable result;
-            result.__ref = l;
-            return result;
+            return Serializable.Cast(l);
         }
 
         [HideFromJava]

@@ -39,9 +39,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         [HideFromJava]
         public static implicit operator Serializable(PresentationType l)
         {
-            Serializable result;
-            result.__ref = l;
-            return result;
+            return Serializable.Cast(l);
         }
 
         [SecurityCritical]

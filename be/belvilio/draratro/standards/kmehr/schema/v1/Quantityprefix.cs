@@ -60,9 +60,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(Quantityprefix l)
 		{
-			java.io.Serializable s;
-			s.__ref = l;
-			return s;
+			return java.io.Serializable.Cast(l);
 		}
 
 		[HideFromJava]

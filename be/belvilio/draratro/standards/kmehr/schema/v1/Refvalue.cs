@@ -82,9 +82,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(Refvalue l)
 		{
-			java.io.Serializable s;
-			s.__ref = l;
-			return s;
+			return java.io.Serializable.Cast(l);
 		}
 
 		[SecurityCritical]

@@ -83,9 +83,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(RenewalType l)
 		{
-			java.io.Serializable s;
-			s.__ref = l;
-			return s;
+			return java.io.Serializable.Cast(l);
 		}
 
 		[HideFromJava]

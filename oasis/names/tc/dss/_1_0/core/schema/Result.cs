@@ -73,9 +73,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		[global::IKVM.Attributes.HideFromJava()]
 		public static implicit operator global::java.io.Serializable(Result f)
 		{
-            global::java.io.Serializable result=default(global::java.io.Serializable);
-            result.__ref=f;
-            return result;
+            return global::java.io.Serializable.Cast(f);
 		}
 		
 		[global::System.Security.SecurityCritical()]

@@ -49,9 +49,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(SigningTimeBoundaries g)
 		{
-			global::java.io.Serializable j;
-			j.__ref = g;
-			return j;
+			return global::java.io.Serializable.Cast(g);
 		}
 
 		[global::System.Security.SecurityCritical]

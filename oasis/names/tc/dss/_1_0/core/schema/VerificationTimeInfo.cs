@@ -30,9 +30,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(VerificationTimeInfo obj)
 		{
-			java.io.Serializable result;
-			result.__ref=obj;
-			return result;
+			return java.io.Serializable.Cast(obj);
 		}
 
 		[LineNumberTable(53)]

@@ -72,9 +72,7 @@ namespace be.belvilio.draratro.etee.ra.aqdr._1_0.protocol {
     
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(EHActorQualitiesDataRequest value) {
-      global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.__ref = value;
-      return serializable;
+      return global::java.io.Serializable.Cast(value);
     }
     
     [global::System.Security.SecurityCritical()]
@@ -194,9 +192,7 @@ namespace be.belvilio.draratro.etee.ra.aqdr._1_0.protocol {
     
     [global::IKVM.Attributes.HideFromJavaAttribute()]
     public static implicit operator global::java.io.Serializable(EHActorQualitiesDataResponse value) {
-      global::java.io.Serializable serializable = default(global::java.io.Serializable);
-      serializable.__ref = value;
-      return serializable;
+      return global::java.io.Serializable.Cast(value);
     }
     
     [global::System.Security.SecurityCritical()]
