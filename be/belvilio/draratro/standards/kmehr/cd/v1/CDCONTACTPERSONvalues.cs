@@ -114,7 +114,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         internal static CDCONTACTPERSONvalues hx;
 
         [Modifiers(Modifiers.Private | Modifiers.Final)]
-        private string hy;
+        private string enumValue;
 
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
         private static CDCONTACTPERSONvalues[] hz;
@@ -389,7 +389,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
             : base(@__name, @__ordinal)
         {
             CDCONTACTPERSONvalues cDCONTACTPERSONvalues = this;
-            hy = v;
+            enumValue = v;
             GC.KeepAlive(this);
         }
 
@@ -402,7 +402,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 
         public string value()
         {
-            return hy;
+            return enumValue;
         }
 
         [LineNumberTable(new byte[] { 69, 115, 110, 2, 230, 69 })]
@@ -420,7 +420,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
                 }
 
                 CDCONTACTPERSONvalues cDCONTACTPERSONvalues = array[num2];
-                if (global::java.lang.String.instancehelper_equals(cDCONTACTPERSONvalues.hy, v))
+                if (global::java.lang.String.instancehelper_equals(cDCONTACTPERSONvalues.enumValue, v))
                 {
                     return cDCONTACTPERSONvalues;
                 }

@@ -38,7 +38,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[global::javax.xml.bind.annotation.XmlEnumValue("multidisciplinaryconsult")]
 		internal static global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCOUNTERvalues __MULTIDISCIPLINARYCONSULT;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-		private string v;
+		private string enumValue;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 		private static global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCOUNTERvalues[] __VALUES;
 		
@@ -55,7 +55,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		private CDENCOUNTERvalues(string @__name, int @__ordinal, string v) : 
 				base(@__name, @__ordinal)
 		{
-			this.v = v;
+			this.enumValue = v;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		
 		public string value()
 		{
-			return v;
+			return enumValue;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -78,7 +78,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			for (int i = 0; i < all.Length; i++)
 			{
 				global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCOUNTERvalues c = all[i];
-				if (global::java.lang.String.instancehelper_equals(c.v, v))
+				if (global::java.lang.String.instancehelper_equals(c.enumValue, v))
 				{
 					return c;
 				}

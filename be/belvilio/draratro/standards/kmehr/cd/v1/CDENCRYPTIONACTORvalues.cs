@@ -22,7 +22,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		internal static global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCRYPTIONACTORvalues __EHP;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-		private string v;
+		private string enumValue;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 		private static global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCRYPTIONACTORvalues[] __VALUES;
 		
@@ -39,7 +39,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		private CDENCRYPTIONACTORvalues(string @__name, int @__ordinal, string v) : 
 				base(@__name, @__ordinal)
 		{
-			this.v = v;
+			this.enumValue = v;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		
 		public string value()
 		{
-			return v;
+			return enumValue;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -62,7 +62,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			for (int i = 0; i < all.Length; i++)
 			{
 				global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCRYPTIONACTORvalues c = all[i];
-				if (global::java.lang.String.instancehelper_equals(c.v, v))
+				if (global::java.lang.String.instancehelper_equals(c.enumValue, v))
 				{
 					return c;
 				}

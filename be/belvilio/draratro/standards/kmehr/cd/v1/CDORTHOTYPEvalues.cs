@@ -51,7 +51,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		internal static CDORTHOTYPEvalues amputation;
 
 		[Modifiers(Modifiers.Final | Modifiers.Private)]
-		private string TYPEvalues;
+		private string enumValue;
 
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
 		private static CDORTHOTYPEvalues[] cdorthotypeValuesArray;
@@ -69,7 +69,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		private CDORTHOTYPEvalues(string s, int l, string sv)
 			: base(s, l)
 		{
-			TYPEvalues = sv;
+			enumValue = sv;
 			GC.KeepAlive(this);
 		}
 
@@ -82,7 +82,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 
 		public string value()
 		{
-			return TYPEvalues;
+			return enumValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -94,7 +94,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			for (int i = 0; i < num; i++)
 			{
 				CDORTHOTYPEvalues cdorthotypeValues = array[i];
-				if (java.lang.String.instancehelper_equals(cdorthotypeValues.TYPEvalues, v))
+				if (java.lang.String.instancehelper_equals(cdorthotypeValues.enumValue, v))
 				{
 					CDORTHOTYPEvalues result = cdorthotypeValues;
 					return result;

@@ -110,7 +110,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[global::javax.xml.bind.annotation.XmlEnumValueAttribute("pl4")]
 		internal static readonly global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSTENTSEGMENTvalues cas;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-		private string cat;
+		private string enumValue;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 		private static global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSTENTSEGMENTvalues[] cau;
 
@@ -120,7 +120,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		private CDSTENTSEGMENTvalues(string l, int s, string v)
 		  : base(l, s)
 		{
-			cat = v;
+			enumValue = v;
 		}
 
 		[LineNumberTable(53)]
@@ -139,7 +139,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 
 		public string value()
 		{
-			return cat;
+			return enumValue;
 		}
 
 		[LineNumberTable(new byte[] { 66, 115, 110, 2, 230, 69 })]
@@ -156,7 +156,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 					throw new global::java.lang.IllegalArgumentException(v);
 				}
 				global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSTENTSEGMENTvalues stentsegmentvalues1 = cdstentsegmentvaluesArray[index];
-				if (stentsegmentvalues1.cat.Equals((object)v))
+				if (stentsegmentvalues1.enumValue.Equals((object)v))
 					return stentsegmentvalues1;
 				++index;
 			}
